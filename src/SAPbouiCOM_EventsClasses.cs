@@ -1,0 +1,1017 @@
+namespace SAPbouiCOM
+{
+	using System.Runtime.InteropServices;
+	using System;
+	using System.Collections;
+
+	#region _ILinkedButtonEvents_SinkHelper
+
+	/// <summary>
+	/// COM sink for one linked-button subscription. With ClassInterface None, COM sees only the
+	/// _ILinkedButtonEvents interface; FHidden keeps the class out of type-library browsers. Each
+	/// sink has exactly one delegate field set, so every .NET handler gets its own sink and its own
+	/// advise cookie.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed class _ILinkedButtonEvents_SinkHelper : _ILinkedButtonEvents
+	{
+		/// <summary>
+		/// Only the field matching the event passed to the provider's add method is ever assigned;
+		/// the other five stay null, and their events are dropped for this sink.
+		/// </summary>
+		public _ILinkedButtonEvents_ClickBeforeEventHandler m_ClickBeforeDelegate;
+		public _ILinkedButtonEvents_ClickAfterEventHandler m_ClickAfterDelegate;
+		public _ILinkedButtonEvents_DoubleClickBeforeEventHandler m_DoubleClickBeforeDelegate;
+		public _ILinkedButtonEvents_DoubleClickAfterEventHandler m_DoubleClickAfterDelegate;
+		public _ILinkedButtonEvents_PressedBeforeEventHandler m_PressedBeforeDelegate;
+		public _ILinkedButtonEvents_PressedAfterEventHandler m_PressedAfterDelegate;
+
+
+		/// <summary>
+		/// Cookie returned by IConnectionPoint.Advise. Unadvise needs it to detach exactly this
+		/// sink, so it must not change after it is stored.
+		/// </summary>
+		public int m_dwCookie;
+
+		/// <summary>
+		/// Before-events carry BubbleEvent by reference back to the COM caller. The handler's out
+		/// parameter is bound straight to it, so whatever the handler assigns is what the client
+		/// gets back, and false vetoes the action.
+		/// </summary>
+		public void ClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		{
+			// With no handler, BubbleEvent keeps the value the caller passed in and the event is
+			// not vetoed here.
+			if (m_ClickBeforeDelegate != null)
+				m_ClickBeforeDelegate(pVal, eventArg,out BubbleEvent);
+		}
+
+		/// <summary>
+		/// After-events have no BubbleEvent, so a handler cannot cancel anything from here.
+		/// </summary>
+		public void ClickAfter(object pVal, SBOItemEventArg eventArg)
+		{
+			if (m_ClickAfterDelegate != null)
+				m_ClickAfterDelegate(pVal, eventArg);
+		}
+
+		public void DoubleClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		{
+			if (m_DoubleClickBeforeDelegate != null)
+				m_DoubleClickBeforeDelegate(pVal, eventArg,out BubbleEvent);
+		}
+
+		public void DoubleClickAfter(object pVal, SBOItemEventArg eventArg)
+		{
+			if (m_DoubleClickAfterDelegate != null)
+				m_DoubleClickAfterDelegate(pVal, eventArg);
+		}
+
+		public void PressedBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		{
+			if (m_PressedBeforeDelegate != null)
+				m_PressedBeforeDelegate(pVal, eventArg,out BubbleEvent);
+		}
+
+		public void PressedAfter(object pVal, SBOItemEventArg eventArg)
+		{
+			if (m_PressedAfterDelegate != null)
+				m_PressedAfterDelegate(pVal, eventArg);
+		}
+
+	
+		/// <summary>
+		/// Internal so that only the event providers in this assembly create sinks.
+		/// </summary>
+		internal _ILinkedButtonEvents_SinkHelper()
+		{
+			this.m_dwCookie = 0;
+            this.m_ClickBeforeDelegate = null;
+            this.m_ClickAfterDelegate = null;
+            this.m_DoubleClickBeforeDelegate = null;
+            this.m_DoubleClickAfterDelegate = null;
+            this.m_PressedBeforeDelegate = null;
+            this.m_PressedAfterDelegate = null;
+		}
+	}
+
+	#endregion
+
+		#region _ILinkedButtonEvents_EventProvider
+
+	internal sealed partial class _ILinkedButtonEvents_EventProvider : _ILinkedButtonEvents_Event , IDisposable
+	{
+		/// <summary>
+		/// Kept after construction; Init asks it for the connection point whenever a first handler
+		/// is added after the point was released.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		/// <summary>
+		/// Holds sinks for all six event kinds together. The connection point is released only when
+		/// this list empties, whichever kinds were subscribed.
+		/// </summary>
+		private ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+
+		/// <summary>
+		/// Runs lazily on the first add, and again after the last remove has released the point.
+		/// Nothing touches COM until a handler is added.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
+			// IID of the outgoing event interface whose connection point is requested.
+			System.Guid tmp_guid = new System.Guid(new byte[] {0xc,0x8a,0xce,0x41,0xaf,0x5e,0xa4,0x4a,0xb0,0xb3,0x7b,0xc0,0x73,0x10,0x6,0x2d});
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid,out pCP);
+			m_ConnectionPoint =  (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			// Created together with the connection point. A null list therefore means "not
+			// connected", and remove methods treat it as nothing to do.
+			m_aEventSinkHelpers = new ArrayList();
+		}
+	
+		
+		
+		
+		/// <summary>
+		/// Called for each += on ClickBefore. Adding the same handler twice creates two sinks, and
+		/// it fires twice.
+		/// </summary>
+		public void add_ClickBefore(_ILinkedButtonEvents_ClickBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				// Locking on this serialises all add and remove calls for every event kind on this
+				// provider. lockTaken ensures the finally block exits only a monitor that was
+				// really entered.
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                // A fresh sink per subscription, not one shared sink. A handler can then be
+                // detached on its own through its cookie.
+                _ILinkedButtonEvents_SinkHelper sinkHelper = new _ILinkedButtonEvents_SinkHelper();
+				int dwCookie;
+				// Advise comes before the list insert. If it throws, the sink is never recorded,
+				// and the lock is still released by the finally block.
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_ClickBeforeDelegate = (h);
+				// The sink is recorded only after its cookie is stored, so every listed sink can
+				// be unadvised.
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		/// <summary>
+		/// Removes at most one subscription: the first sink whose ClickBefore delegate equals h.
+		/// Delegate Equals compares target and method, so an equal but separately created delegate
+		/// also matches.
+		/// </summary>
+		public void remove_ClickBefore(_ILinkedButtonEvents_ClickBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				// Nothing has been added since the last release, or ever, so there is nothing to
+				// detach.
+				if (m_aEventSinkHelpers == null)
+					return;
+				// Count is taken before RemoveAt. It is therefore the size before removal, and 1
+				// means the list is now empty.
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
+					// Sinks advised for other events have a null field here and are skipped.
+					if (sinkHelper.m_ClickBeforeDelegate != null && sinkHelper.m_ClickBeforeDelegate.Equals(h)) 
+					{
+						// The list entry is removed before Unadvise. If Unadvise throws, the sink
+						// is no longer listed, but the connection point is kept.
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						// The last sink of any kind is gone. The connection point is released and
+						// both fields are reset, so the next add runs Init again. Example: two
+						// sinks, one removed, count 2, point kept; then the other removed, count
+						// 1, point released.
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						// Leaving right after RemoveAt means the shifted indices and the stale
+						// count are never used.
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		/// <summary>
+		/// Same pattern as add_ClickBefore, storing into the ClickAfter field.
+		/// </summary>
+		public void add_ClickAfter(_ILinkedButtonEvents_ClickAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                _ILinkedButtonEvents_SinkHelper sinkHelper = new _ILinkedButtonEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_ClickAfterDelegate = (h);
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_ClickBefore, matching on the ClickAfter field.
+		/// </summary>
+		public void remove_ClickAfter(_ILinkedButtonEvents_ClickAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+					return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (sinkHelper.m_ClickAfterDelegate != null && sinkHelper.m_ClickAfterDelegate.Equals(h)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		/// <summary>
+		/// Same pattern as add_ClickBefore. DoubleClickBefore handlers can veto through
+		/// BubbleEvent.
+		/// </summary>
+		public void add_DoubleClickBefore(_ILinkedButtonEvents_DoubleClickBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                _ILinkedButtonEvents_SinkHelper sinkHelper = new _ILinkedButtonEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_DoubleClickBeforeDelegate = (h);
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_ClickBefore, matching on the DoubleClickBefore field.
+		/// </summary>
+		public void remove_DoubleClickBefore(_ILinkedButtonEvents_DoubleClickBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+					return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (sinkHelper.m_DoubleClickBeforeDelegate != null && sinkHelper.m_DoubleClickBeforeDelegate.Equals(h)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		public void add_DoubleClickAfter(_ILinkedButtonEvents_DoubleClickAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                _ILinkedButtonEvents_SinkHelper sinkHelper = new _ILinkedButtonEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_DoubleClickAfterDelegate = (h);
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		public void remove_DoubleClickAfter(_ILinkedButtonEvents_DoubleClickAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+					return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (sinkHelper.m_DoubleClickAfterDelegate != null && sinkHelper.m_DoubleClickAfterDelegate.Equals(h)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		/// <summary>
+		/// Same pattern as add_ClickBefore. PressedBefore handlers can veto through BubbleEvent.
+		/// </summary>
+		public void add_PressedBefore(_ILinkedButtonEvents_PressedBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                _ILinkedButtonEvents_SinkHelper sinkHelper = new _ILinkedButtonEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_PressedBeforeDelegate = (h);
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_ClickBefore, matching on the PressedBefore field.
+		/// </summary>
+		public void remove_PressedBefore(_ILinkedButtonEvents_PressedBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+					return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (sinkHelper.m_PressedBeforeDelegate != null && sinkHelper.m_PressedBeforeDelegate.Equals(h)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		public void add_PressedAfter(_ILinkedButtonEvents_PressedAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                _ILinkedButtonEvents_SinkHelper sinkHelper = new _ILinkedButtonEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_PressedAfterDelegate = (h);
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		public void remove_PressedAfter(_ILinkedButtonEvents_PressedAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+					return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (sinkHelper.m_PressedAfterDelegate != null && sinkHelper.m_PressedAfterDelegate.Equals(h)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		/// <summary>
+		/// The cast queries the COM object for IConnectionPointContainer and throws
+		/// InvalidCastException if the object does not support it. No advise happens until the
+		/// first handler is added.
+		/// </summary>
+		public _ILinkedButtonEvents_EventProvider(object pContainer)
+		{
+			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;
+		}
+		/// <summary>
+		/// SuppressFinalize after Dispose(true) takes this object off the finalization queue, so
+		/// finalization does not run after an explicit Dispose.
+		/// </summary>
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	
+
+	}
+	#endregion
+
+	#region _IFolderEvents_SinkHelper
+
+	/// <summary>
+	/// Folder counterpart of the linked-button sink: one sink per subscribed handler, and only one
+	/// delegate field set per sink.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed class _IFolderEvents_SinkHelper : _IFolderEvents
+	{
+		public _IFolderEvents_ClickBeforeEventHandler m_ClickBeforeDelegate;
+		public _IFolderEvents_ClickAfterEventHandler m_ClickAfterDelegate;
+		public _IFolderEvents_DoubleClickBeforeEventHandler m_DoubleClickBeforeDelegate;
+		public _IFolderEvents_DoubleClickAfterEventHandler m_DoubleClickAfterDelegate;
+		public _IFolderEvents_PressedBeforeEventHandler m_PressedBeforeDelegate;
+		public _IFolderEvents_PressedAfterEventHandler m_PressedAfterDelegate;
+
+
+		public int m_dwCookie;
+
+		/// <summary>
+		/// BubbleEvent is bound to the handler's out parameter, so the handler's assignment is
+		/// returned to the COM caller, and false vetoes the action.
+		/// </summary>
+		public void ClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		{
+			if (m_ClickBeforeDelegate != null)
+				m_ClickBeforeDelegate(pVal, eventArg,out BubbleEvent);
+		}
+
+		public void ClickAfter(object pVal, SBOItemEventArg eventArg)
+		{
+			if (m_ClickAfterDelegate != null)
+				m_ClickAfterDelegate(pVal, eventArg);
+		}
+
+		public void DoubleClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		{
+			if (m_DoubleClickBeforeDelegate != null)
+				m_DoubleClickBeforeDelegate(pVal, eventArg,out BubbleEvent);
+		}
+
+		public void DoubleClickAfter(object pVal, SBOItemEventArg eventArg)
+		{
+			if (m_DoubleClickAfterDelegate != null)
+				m_DoubleClickAfterDelegate(pVal, eventArg);
+		}
+
+		public void PressedBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		{
+			if (m_PressedBeforeDelegate != null)
+				m_PressedBeforeDelegate(pVal, eventArg,out BubbleEvent);
+		}
+
+		public void PressedAfter(object pVal, SBOItemEventArg eventArg)
+		{
+			if (m_PressedAfterDelegate != null)
+				m_PressedAfterDelegate(pVal, eventArg);
+		}
+
+	
+		internal _IFolderEvents_SinkHelper()
+		{
+			this.m_dwCookie = 0;
+            this.m_ClickBeforeDelegate = null;
+            this.m_ClickAfterDelegate = null;
+            this.m_DoubleClickBeforeDelegate = null;
+            this.m_DoubleClickAfterDelegate = null;
+            this.m_PressedBeforeDelegate = null;
+            this.m_PressedAfterDelegate = null;
+		}
+	}
+
+	#endregion
+
+	#region _IFolderEvents_EventProvider
+
+	internal sealed partial class _IFolderEvents_EventProvider : _IFolderEvents_Event , IDisposable
+	{
+		/// <summary>
+		/// As in the linked-button provider, one list holds sinks of every kind. The connection
+		/// point lives exactly as long as that list is non-empty.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+
+		/// <summary>
+		/// Lazily connects on the first add, and again after the last remove has released the
+		/// point.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
+			// IID of the folder event interface whose connection point is requested.
+			System.Guid tmp_guid = new System.Guid(new byte[] {0xd3,0xa9,0x6,0x54,0x71,0xce,0xc5,0x41,0x8b,0x88,0xa5,0xd4,0x7a,0xde,0xe3,0x74});
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid,out pCP);
+			m_ConnectionPoint =  (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+	
+		
+		
+		
+		/// <summary>
+		/// Each add advises a new sink under the provider lock. Duplicate adds make duplicate
+		/// sinks.
+		/// </summary>
+		public void add_ClickBefore(_IFolderEvents_ClickBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                _IFolderEvents_SinkHelper sinkHelper = new _IFolderEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_ClickBeforeDelegate = (h);
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching sink only. Capturing count before RemoveAt makes count == 1
+		/// mean the list is now empty, which triggers the release.
+		/// </summary>
+		public void remove_ClickBefore(_IFolderEvents_ClickBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+					return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (sinkHelper.m_ClickBeforeDelegate != null && sinkHelper.m_ClickBeforeDelegate.Equals(h)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		public void add_ClickAfter(_IFolderEvents_ClickAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                _IFolderEvents_SinkHelper sinkHelper = new _IFolderEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_ClickAfterDelegate = (h);
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		public void remove_ClickAfter(_IFolderEvents_ClickAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+					return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (sinkHelper.m_ClickAfterDelegate != null && sinkHelper.m_ClickAfterDelegate.Equals(h)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		public void add_DoubleClickBefore(_IFolderEvents_DoubleClickBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                _IFolderEvents_SinkHelper sinkHelper = new _IFolderEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_DoubleClickBeforeDelegate = (h);
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		public void remove_DoubleClickBefore(_IFolderEvents_DoubleClickBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+					return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (sinkHelper.m_DoubleClickBeforeDelegate != null && sinkHelper.m_DoubleClickBeforeDelegate.Equals(h)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		public void add_DoubleClickAfter(_IFolderEvents_DoubleClickAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                _IFolderEvents_SinkHelper sinkHelper = new _IFolderEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_DoubleClickAfterDelegate = (h);
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		public void remove_DoubleClickAfter(_IFolderEvents_DoubleClickAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+					return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (sinkHelper.m_DoubleClickAfterDelegate != null && sinkHelper.m_DoubleClickAfterDelegate.Equals(h)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		public void add_PressedBefore(_IFolderEvents_PressedBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                _IFolderEvents_SinkHelper sinkHelper = new _IFolderEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_PressedBeforeDelegate = (h);
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		public void remove_PressedBefore(_IFolderEvents_PressedBeforeEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+					return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (sinkHelper.m_PressedBeforeDelegate != null && sinkHelper.m_PressedBeforeDelegate.Equals(h)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		public void add_PressedAfter(_IFolderEvents_PressedAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_ConnectionPoint == null)
+					Init();
+                _IFolderEvents_SinkHelper sinkHelper = new _IFolderEvents_SinkHelper();
+				int dwCookie;
+				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_PressedAfterDelegate = (h);
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+
+		public void remove_PressedAfter(_IFolderEvents_PressedAfterEventHandler h)
+		{
+			bool lockTaken = false;
+			try
+			{
+				
+				System.Threading.Monitor.Enter(this,ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+					return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int i = 0; i < count; i++) 
+				{
+                    _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (sinkHelper.m_PressedAfterDelegate != null && sinkHelper.m_PressedAfterDelegate.Equals(h)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						if (count == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+					System.Threading.Monitor.Exit(this);	
+			}
+		}
+	
+		/// <summary>
+		/// The cast fails with InvalidCastException if the object is not a connection point
+		/// container. Connecting is deferred to the first add.
+		/// </summary>
+		public _IFolderEvents_EventProvider(object pContainer)
+		{
+			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;
+		}
+		/// <summary>
+		/// SuppressFinalize after Dispose(true) stops finalization from running after an explicit
+		/// Dispose.
+		/// </summary>
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	
+
+	}
+	#endregion
+
+}
