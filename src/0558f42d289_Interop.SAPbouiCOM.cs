@@ -132,6 +132,22 @@ namespace SAPbouiCOM
 		[global::System.Runtime.InteropServices.DispId(57)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void ClickPicker();
+
+		public virtual extern event _IEditTextEvents_ClickBeforeEventHandler ClickBefore;
+		public virtual extern event _IEditTextEvents_ClickAfterEventHandler ClickAfter;
+		public virtual extern event _IEditTextEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+		public virtual extern event _IEditTextEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+		public virtual extern event _IEditTextEvents_PressedBeforeEventHandler PressedBefore;
+		public virtual extern event _IEditTextEvents_PressedAfterEventHandler PressedAfter;
+		public virtual extern event _IEditTextEvents_KeyDownBeforeEventHandler KeyDownBefore;
+		public virtual extern event _IEditTextEvents_KeyDownAfterEventHandler KeyDownAfter;
+		public virtual extern event _IEditTextEvents_GotFocusAfterEventHandler GotFocusAfter;
+		public virtual extern event _IEditTextEvents_LostFocusAfterEventHandler LostFocusAfter;
+		public virtual extern event _IEditTextEvents_ValidateBeforeEventHandler ValidateBefore;
+		public virtual extern event _IEditTextEvents_ValidateAfterEventHandler ValidateAfter;
+		public virtual extern event _IEditTextEvents_ChooseFromListBeforeEventHandler ChooseFromListBefore;
+		public virtual extern event _IEditTextEvents_ChooseFromListAfterEventHandler ChooseFromListAfter;
+		public virtual extern event _IEditTextEvents_PickerClickedBeforeEventHandler PickerClickedBefore;
 	}
 }
 namespace SAPbouiCOM
@@ -172,6 +188,34 @@ namespace SAPbouiCOM
 		[global::System.Runtime.InteropServices.DispId(113)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void ClickPicker([global::System.Runtime.InteropServices.In] int rowIndex);
+
+		public virtual extern event _IColumnEvents_ClickBeforeEventHandler ClickBefore;
+		public virtual extern event _IColumnEvents_ClickAfterEventHandler ClickAfter;
+		public virtual extern event _IColumnEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+		public virtual extern event _IColumnEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+		public virtual extern event _IColumnEvents_PressedBeforeEventHandler PressedBefore;
+		public virtual extern event _IColumnEvents_PressedAfterEventHandler PressedAfter;
+		public virtual extern event _IColumnEvents_KeyDownBeforeEventHandler KeyDownBefore;
+		public virtual extern event _IColumnEvents_KeyDownAfterEventHandler KeyDownAfter;
+		public virtual extern event _IColumnEvents_GotFocusAfterEventHandler GotFocusAfter;
+		public virtual extern event _IColumnEvents_LostFocusAfterEventHandler LostFocusAfter;
+		public virtual extern event _IColumnEvents_ValidateBeforeEventHandler ValidateBefore;
+		public virtual extern event _IColumnEvents_ValidateAfterEventHandler ValidateAfter;
+		public virtual extern event _IColumnEvents_ChooseFromListBeforeEventHandler ChooseFromListBefore;
+		public virtual extern event _IColumnEvents_ChooseFromListAfterEventHandler ChooseFromListAfter;
+		public virtual extern event _IColumnEvents_PickerClickedBeforeEventHandler PickerClickedBefore;
+		public virtual extern event _IColumnEvents_ComboSelectBeforeEventHandler ComboSelectBefore;
+		public virtual extern event _IColumnEvents_ComboSelectAfterEventHandler ComboSelectAfter;
+		public virtual extern event _IColumnEvents_LinkPressedBeforeEventHandler LinkPressedBefore;
+		public virtual extern event _IColumnEvents_LinkPressedAfterEventHandler LinkPressedAfter;
+		public virtual extern event _IColumnEvents_CollapsePressedBeforeEventHandler CollapsePressedBefore;
+		public virtual extern event _IColumnEvents_CollapsePressedAfterEventHandler CollapsePressedAfter;
+		public virtual extern event _IColumnEvents_MatrixLoadBeforeEventHandler MatrixLoadBefore;
+		public virtual extern event _IColumnEvents_MatrixLoadAfterEventHandler MatrixLoadAfter;
+		public virtual extern event _IColumnEvents_DatasourceLoadBeforeEventHandler DatasourceLoadBefore;
+		public virtual extern event _IColumnEvents_DatasourceLoadAfterEventHandler DatasourceLoadAfter;
+		public virtual extern event _IColumnEvents_GridSortBeforeEventHandler GridSortBefore;
+		public virtual extern event _IColumnEvents_GridSortAfterEventHandler GridSortAfter;
 	}
 }
 namespace SAPbouiCOM
@@ -315,6 +359,13 @@ namespace SAPbouiCOM
 		[global::System.Runtime.InteropServices.DispId(11)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void GroupWith([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string TargetUID);
+
+		public virtual extern event _IFolderEvents_ClickBeforeEventHandler ClickBefore;
+		public virtual extern event _IFolderEvents_ClickAfterEventHandler ClickAfter;
+		public virtual extern event _IFolderEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+		public virtual extern event _IFolderEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+		public virtual extern event _IFolderEvents_PressedBeforeEventHandler PressedBefore;
+		public virtual extern event _IFolderEvents_PressedAfterEventHandler PressedAfter;
 	}
 }
 namespace SAPbouiCOM
@@ -503,6 +554,34 @@ namespace SAPbouiCOM
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern CellPosition GetCellFocus();
+
+		public virtual extern event _IGridEvents_ClickBeforeEventHandler ClickBefore;
+		public virtual extern event _IGridEvents_ClickAfterEventHandler ClickAfter;
+		public virtual extern event _IGridEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+		public virtual extern event _IGridEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+		public virtual extern event _IGridEvents_PressedBeforeEventHandler PressedBefore;
+		public virtual extern event _IGridEvents_PressedAfterEventHandler PressedAfter;
+		public virtual extern event _IGridEvents_KeyDownBeforeEventHandler KeyDownBefore;
+		public virtual extern event _IGridEvents_KeyDownAfterEventHandler KeyDownAfter;
+		public virtual extern event _IGridEvents_GotFocusAfterEventHandler GotFocusAfter;
+		public virtual extern event _IGridEvents_LostFocusAfterEventHandler LostFocusAfter;
+		public virtual extern event _IGridEvents_ValidateBeforeEventHandler ValidateBefore;
+		public virtual extern event _IGridEvents_ValidateAfterEventHandler ValidateAfter;
+		public virtual extern event _IGridEvents_ChooseFromListBeforeEventHandler ChooseFromListBefore;
+		public virtual extern event _IGridEvents_ChooseFromListAfterEventHandler ChooseFromListAfter;
+		public virtual extern event _IGridEvents_PickerClickedBeforeEventHandler PickerClickedBefore;
+		public virtual extern event _IGridEvents_ComboSelectBeforeEventHandler ComboSelectBefore;
+		public virtual extern event _IGridEvents_ComboSelectAfterEventHandler ComboSelectAfter;
+		public virtual extern event _IGridEvents_LinkPressedBeforeEventHandler LinkPressedBefore;
+		public virtual extern event _IGridEvents_LinkPressedAfterEventHandler LinkPressedAfter;
+		public virtual extern event _IGridEvents_CollapsePressedBeforeEventHandler CollapsePressedBefore;
+		public virtual extern event _IGridEvents_CollapsePressedAfterEventHandler CollapsePressedAfter;
+		public virtual extern event _IGridEvents_MatrixLoadBeforeEventHandler MatrixLoadBefore;
+		public virtual extern event _IGridEvents_MatrixLoadAfterEventHandler MatrixLoadAfter;
+		public virtual extern event _IGridEvents_DatasourceLoadBeforeEventHandler DatasourceLoadBefore;
+		public virtual extern event _IGridEvents_DatasourceLoadAfterEventHandler DatasourceLoadAfter;
+		public virtual extern event _IGridEvents_GridSortBeforeEventHandler GridSortBefore;
+		public virtual extern event _IGridEvents_GridSortAfterEventHandler GridSortAfter;
 	}
 }
 namespace SAPbouiCOM
@@ -517,5 +596,33 @@ namespace SAPbouiCOM
 		[global::System.Runtime.InteropServices.DispId(15)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void Click([global::System.Runtime.InteropServices.In] int rowIndex, [global::System.Runtime.InteropServices.In] bool doubleClick = false, [global::System.Runtime.InteropServices.In] int ModifiersMask = 0);
+
+		public virtual extern event _IColumnEvents_ClickBeforeEventHandler ClickBefore;
+		public virtual extern event _IColumnEvents_ClickAfterEventHandler ClickAfter;
+		public virtual extern event _IColumnEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+		public virtual extern event _IColumnEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+		public virtual extern event _IColumnEvents_PressedBeforeEventHandler PressedBefore;
+		public virtual extern event _IColumnEvents_PressedAfterEventHandler PressedAfter;
+		public virtual extern event _IColumnEvents_KeyDownBeforeEventHandler KeyDownBefore;
+		public virtual extern event _IColumnEvents_KeyDownAfterEventHandler KeyDownAfter;
+		public virtual extern event _IColumnEvents_GotFocusAfterEventHandler GotFocusAfter;
+		public virtual extern event _IColumnEvents_LostFocusAfterEventHandler LostFocusAfter;
+		public virtual extern event _IColumnEvents_ValidateBeforeEventHandler ValidateBefore;
+		public virtual extern event _IColumnEvents_ValidateAfterEventHandler ValidateAfter;
+		public virtual extern event _IColumnEvents_ChooseFromListBeforeEventHandler ChooseFromListBefore;
+		public virtual extern event _IColumnEvents_ChooseFromListAfterEventHandler ChooseFromListAfter;
+		public virtual extern event _IColumnEvents_PickerClickedBeforeEventHandler PickerClickedBefore;
+		public virtual extern event _IColumnEvents_ComboSelectBeforeEventHandler ComboSelectBefore;
+		public virtual extern event _IColumnEvents_ComboSelectAfterEventHandler ComboSelectAfter;
+		public virtual extern event _IColumnEvents_LinkPressedBeforeEventHandler LinkPressedBefore;
+		public virtual extern event _IColumnEvents_LinkPressedAfterEventHandler LinkPressedAfter;
+		public virtual extern event _IColumnEvents_CollapsePressedBeforeEventHandler CollapsePressedBefore;
+		public virtual extern event _IColumnEvents_CollapsePressedAfterEventHandler CollapsePressedAfter;
+		public virtual extern event _IColumnEvents_MatrixLoadBeforeEventHandler MatrixLoadBefore;
+		public virtual extern event _IColumnEvents_MatrixLoadAfterEventHandler MatrixLoadAfter;
+		public virtual extern event _IColumnEvents_DatasourceLoadBeforeEventHandler DatasourceLoadBefore;
+		public virtual extern event _IColumnEvents_DatasourceLoadAfterEventHandler DatasourceLoadAfter;
+		public virtual extern event _IColumnEvents_GridSortBeforeEventHandler GridSortBefore;
+		public virtual extern event _IColumnEvents_GridSortAfterEventHandler GridSortAfter;
 	}
 }

@@ -478,8 +478,68 @@ namespace SAPbouiCOM {
         public void Dispose() {
             // SuppressFinalize comes after the cleanup, so the finalizer won't run the same
             // cleanup a second time.
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+        /// sink still advised is unadvised and the connection point is released. It never throws,
+        /// as it may run on the finalizer thread.
+        /// </summary>
+        ~_ICheckBoxEvents_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        foreach (_ICheckBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
+        event _ICheckBoxEvents_ClickBeforeEventHandler _ICheckBoxEvents_Event.ClickBefore {
+            add { add_ClickBefore(value); }
+            remove { remove_ClickBefore(value); }
+        }
+
+        event _ICheckBoxEvents_ClickAfterEventHandler _ICheckBoxEvents_Event.ClickAfter {
+            add { add_ClickAfter(value); }
+            remove { remove_ClickAfter(value); }
+        }
+
+        event _ICheckBoxEvents_DoubleClickBeforeEventHandler _ICheckBoxEvents_Event.DoubleClickBefore {
+            add { add_DoubleClickBefore(value); }
+            remove { remove_DoubleClickBefore(value); }
+        }
+
+        event _ICheckBoxEvents_DoubleClickAfterEventHandler _ICheckBoxEvents_Event.DoubleClickAfter {
+            add { add_DoubleClickAfter(value); }
+            remove { remove_DoubleClickAfter(value); }
+        }
+
+        event _ICheckBoxEvents_PressedBeforeEventHandler _ICheckBoxEvents_Event.PressedBefore {
+            add { add_PressedBefore(value); }
+            remove { remove_PressedBefore(value); }
+        }
+
+        event _ICheckBoxEvents_PressedAfterEventHandler _ICheckBoxEvents_Event.PressedAfter {
+            add { add_PressedAfter(value); }
+            remove { remove_PressedAfter(value); }
+        }
+
+        event _ICheckBoxEvents_KeyDownBeforeEventHandler _ICheckBoxEvents_Event.KeyDownBefore {
+            add { add_KeyDownBefore(value); }
+            remove { remove_KeyDownBefore(value); }
+        }
+
+        event _ICheckBoxEvents_KeyDownAfterEventHandler _ICheckBoxEvents_Event.KeyDownAfter {
+            add { add_KeyDownAfter(value); }
+            remove { remove_KeyDownAfter(value); }
         }
     }
 

@@ -623,8 +623,70 @@ namespace SAPbouiCOM
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+		/// sink still advised is unadvised and the connection point is released. It never throws,
+		/// as it may run on the finalizer thread.
+		/// </summary>
+		~_IStaticTextEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (_IStaticTextEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
+		event _IStaticTextEvents_ClickBeforeEventHandler _IStaticTextEvents_Event.ClickBefore
+		{
+			add { add_ClickBefore(value); }
+			remove { remove_ClickBefore(value); }
+		}
+
+		event _IStaticTextEvents_ClickAfterEventHandler _IStaticTextEvents_Event.ClickAfter
+		{
+			add { add_ClickAfter(value); }
+			remove { remove_ClickAfter(value); }
+		}
+
+		event _IStaticTextEvents_DoubleClickBeforeEventHandler _IStaticTextEvents_Event.DoubleClickBefore
+		{
+			add { add_DoubleClickBefore(value); }
+			remove { remove_DoubleClickBefore(value); }
+		}
+
+		event _IStaticTextEvents_DoubleClickAfterEventHandler _IStaticTextEvents_Event.DoubleClickAfter
+		{
+			add { add_DoubleClickAfter(value); }
+			remove { remove_DoubleClickAfter(value); }
+		}
+
+		event _IStaticTextEvents_PressedBeforeEventHandler _IStaticTextEvents_Event.PressedBefore
+		{
+			add { add_PressedBefore(value); }
+			remove { remove_PressedBefore(value); }
+		}
+
+		event _IStaticTextEvents_PressedAfterEventHandler _IStaticTextEvents_Event.PressedAfter
+		{
+			add { add_PressedAfter(value); }
+			remove { remove_PressedAfter(value); }
 		}
 	}
 	/// <summary>

@@ -663,8 +663,112 @@ namespace SAPbouiCOM
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+        /// sink still advised is unadvised and the connection point is released. It never throws,
+        /// as it may run on the finalizer thread.
+        /// </summary>
+        ~_IApplicationEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IApplicationEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
+        event _IApplicationEvents_ItemEventEventHandler _IApplicationEvents_Event.ItemEvent
+        {
+            add { add_ItemEvent(value); }
+            remove { remove_ItemEvent(value); }
+        }
+
+        event _IApplicationEvents_MenuEventEventHandler _IApplicationEvents_Event.MenuEvent
+        {
+            add { add_MenuEvent(value); }
+            remove { remove_MenuEvent(value); }
+        }
+
+        event _IApplicationEvents_AppEventEventHandler _IApplicationEvents_Event.AppEvent
+        {
+            add { add_AppEvent(value); }
+            remove { remove_AppEvent(value); }
+        }
+
+        event _IApplicationEvents_StatusBarEventEventHandler _IApplicationEvents_Event.StatusBarEvent
+        {
+            add { add_StatusBarEvent(value); }
+            remove { remove_StatusBarEvent(value); }
+        }
+
+        event _IApplicationEvents_ProgressBarEventEventHandler _IApplicationEvents_Event.ProgressBarEvent
+        {
+            add { add_ProgressBarEvent(value); }
+            remove { remove_ProgressBarEvent(value); }
+        }
+
+        event _IApplicationEvents_PrintEventEventHandler _IApplicationEvents_Event.PrintEvent
+        {
+            add { add_PrintEvent(value); }
+            remove { remove_PrintEvent(value); }
+        }
+
+        event _IApplicationEvents_ReportDataEventEventHandler _IApplicationEvents_Event.ReportDataEvent
+        {
+            add { add_ReportDataEvent(value); }
+            remove { remove_ReportDataEvent(value); }
+        }
+
+        event _IApplicationEvents_RightClickEventEventHandler _IApplicationEvents_Event.RightClickEvent
+        {
+            add { add_RightClickEvent(value); }
+            remove { remove_RightClickEvent(value); }
+        }
+
+        event _IApplicationEvents_FormDataEventEventHandler _IApplicationEvents_Event.FormDataEvent
+        {
+            add { add_FormDataEvent(value); }
+            remove { remove_FormDataEvent(value); }
+        }
+
+        event _IApplicationEvents_WidgetEventEventHandler _IApplicationEvents_Event.WidgetEvent
+        {
+            add { add_WidgetEvent(value); }
+            remove { remove_WidgetEvent(value); }
+        }
+
+        event _IApplicationEvents_LayoutKeyEventEventHandler _IApplicationEvents_Event.LayoutKeyEvent
+        {
+            add { add_LayoutKeyEvent(value); }
+            remove { remove_LayoutKeyEvent(value); }
+        }
+
+        event _IApplicationEvents_UDOEventEventHandler _IApplicationEvents_Event.UDOEvent
+        {
+            add { add_UDOEvent(value); }
+            remove { remove_UDOEvent(value); }
+        }
+
+        event _IApplicationEvents_ServerInvokeCompletedEventEventHandler _IApplicationEvents_Event.ServerInvokeCompletedEvent
+        {
+            add { add_ServerInvokeCompletedEvent(value); }
+            remove { remove_ServerInvokeCompletedEvent(value); }
         }
     }
 

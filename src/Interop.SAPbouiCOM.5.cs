@@ -598,6 +598,32 @@ namespace SAPbouiCOM
    // The cleanup has already run, so the GC is told not to run the finalizer again.
    System.GC.SuppressFinalize(this);
   }
+
+  /// <summary>
+  /// The cleanup that Dispose runs, and the runtime when the provider is collected: every sink
+  /// still advised is unadvised and the connection point is released. It never throws, as it may
+  /// run on the finalizer thread.
+  /// </summary>
+  ~_IButtonEvents_EventProvider()
+  {
+   lock (this)
+   {
+    try
+    {
+     if (m_ConnectionPoint != null)
+     {
+      foreach (_IButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+      {
+       m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+      }
+      System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+     }
+    }
+    catch (System.Exception)
+    {
+    }
+   }
+  }
  }
 
  /// <summary>

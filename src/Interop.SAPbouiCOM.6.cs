@@ -719,8 +719,78 @@ namespace SAPbouiCOM {
         public void Dispose() {
             // The teardown runs now. SuppressFinalize then stops the runtime from running the
             // finalizer a second time for this object.
-            this.Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+        /// sink still advised is unadvised and the connection point is released. It never throws,
+        /// as it may run on the finalizer thread.
+        /// </summary>
+        ~_IButtonComboEvents_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        foreach (_IButtonComboEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+            }
+        }
+
+        event _IButtonComboEvents_ClickBeforeEventHandler _IButtonComboEvents_Event.ClickBefore {
+            add { add_ClickBefore(value); }
+            remove { remove_ClickBefore(value); }
+        }
+
+        event _IButtonComboEvents_ClickAfterEventHandler _IButtonComboEvents_Event.ClickAfter {
+            add { add_ClickAfter(value); }
+            remove { remove_ClickAfter(value); }
+        }
+
+        event _IButtonComboEvents_DoubleClickBeforeEventHandler _IButtonComboEvents_Event.DoubleClickBefore {
+            add { add_DoubleClickBefore(value); }
+            remove { remove_DoubleClickBefore(value); }
+        }
+
+        event _IButtonComboEvents_DoubleClickAfterEventHandler _IButtonComboEvents_Event.DoubleClickAfter {
+            add { add_DoubleClickAfter(value); }
+            remove { remove_DoubleClickAfter(value); }
+        }
+
+        event _IButtonComboEvents_PressedBeforeEventHandler _IButtonComboEvents_Event.PressedBefore {
+            add { add_PressedBefore(value); }
+            remove { remove_PressedBefore(value); }
+        }
+
+        event _IButtonComboEvents_PressedAfterEventHandler _IButtonComboEvents_Event.PressedAfter {
+            add { add_PressedAfter(value); }
+            remove { remove_PressedAfter(value); }
+        }
+
+        event _IButtonComboEvents_KeyDownBeforeEventHandler _IButtonComboEvents_Event.KeyDownBefore {
+            add { add_KeyDownBefore(value); }
+            remove { remove_KeyDownBefore(value); }
+        }
+
+        event _IButtonComboEvents_KeyDownAfterEventHandler _IButtonComboEvents_Event.KeyDownAfter {
+            add { add_KeyDownAfter(value); }
+            remove { remove_KeyDownAfter(value); }
+        }
+
+        event _IButtonComboEvents_ComboSelectBeforeEventHandler _IButtonComboEvents_Event.ComboSelectBefore {
+            add { add_ComboSelectBefore(value); }
+            remove { remove_ComboSelectBefore(value); }
+        }
+
+        event _IButtonComboEvents_ComboSelectAfterEventHandler _IButtonComboEvents_Event.ComboSelectAfter {
+            add { add_ComboSelectAfter(value); }
+            remove { remove_ComboSelectAfter(value); }
         }
     }
 

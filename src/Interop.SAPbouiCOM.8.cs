@@ -354,6 +354,15 @@ namespace SAPbouiCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(10)]
 		public virtual extern void GroupWith([In][MarshalAs(UnmanagedType.BStr)] string TargetUID);
+
+		public virtual extern event _IOptionBtnEvents_ClickBeforeEventHandler ClickBefore;
+		public virtual extern event _IOptionBtnEvents_ClickAfterEventHandler ClickAfter;
+		public virtual extern event _IOptionBtnEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+		public virtual extern event _IOptionBtnEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+		public virtual extern event _IOptionBtnEvents_PressedBeforeEventHandler PressedBefore;
+		public virtual extern event _IOptionBtnEvents_PressedAfterEventHandler PressedAfter;
+		public virtual extern event _IOptionBtnEvents_KeyDownBeforeEventHandler KeyDownBefore;
+		public virtual extern event _IOptionBtnEvents_KeyDownAfterEventHandler KeyDownAfter;
 	}
 
 	[ComImport]
@@ -369,6 +378,19 @@ namespace SAPbouiCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(3)]
 		public virtual extern void Select([In][MarshalAs(UnmanagedType.Struct)] object Index, [In][Optional][DefaultParameterValue(BoSearchKey.psk_ByValue)] BoSearchKey SearchKey);
+
+		public virtual extern event _IPaneComboBoxEvents_ClickBeforeEventHandler ClickBefore;
+		public virtual extern event _IPaneComboBoxEvents_ClickAfterEventHandler ClickAfter;
+		public virtual extern event _IPaneComboBoxEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+		public virtual extern event _IPaneComboBoxEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+		public virtual extern event _IPaneComboBoxEvents_PressedBeforeEventHandler PressedBefore;
+		public virtual extern event _IPaneComboBoxEvents_PressedAfterEventHandler PressedAfter;
+		public virtual extern event _IPaneComboBoxEvents_KeyDownBeforeEventHandler KeyDownBefore;
+		public virtual extern event _IPaneComboBoxEvents_KeyDownAfterEventHandler KeyDownAfter;
+		public virtual extern event _IPaneComboBoxEvents_GotFocusAfterEventHandler GotFocusAfter;
+		public virtual extern event _IPaneComboBoxEvents_LostFocusAfterEventHandler LostFocusAfter;
+		public virtual extern event _IPaneComboBoxEvents_ComboSelectBeforeEventHandler ComboSelectBefore;
+		public virtual extern event _IPaneComboBoxEvents_ComboSelectAfterEventHandler ComboSelectAfter;
 	}
 
 	[ComImport]
@@ -394,6 +416,34 @@ namespace SAPbouiCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(111)]
 		public virtual extern void SetPath([In] int rowIndex, [In][MarshalAs(UnmanagedType.BStr)] string newVal);
+
+		public virtual extern event _IColumnEvents_ClickBeforeEventHandler ClickBefore;
+		public virtual extern event _IColumnEvents_ClickAfterEventHandler ClickAfter;
+		public virtual extern event _IColumnEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+		public virtual extern event _IColumnEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+		public virtual extern event _IColumnEvents_PressedBeforeEventHandler PressedBefore;
+		public virtual extern event _IColumnEvents_PressedAfterEventHandler PressedAfter;
+		public virtual extern event _IColumnEvents_KeyDownBeforeEventHandler KeyDownBefore;
+		public virtual extern event _IColumnEvents_KeyDownAfterEventHandler KeyDownAfter;
+		public virtual extern event _IColumnEvents_GotFocusAfterEventHandler GotFocusAfter;
+		public virtual extern event _IColumnEvents_LostFocusAfterEventHandler LostFocusAfter;
+		public virtual extern event _IColumnEvents_ValidateBeforeEventHandler ValidateBefore;
+		public virtual extern event _IColumnEvents_ValidateAfterEventHandler ValidateAfter;
+		public virtual extern event _IColumnEvents_ChooseFromListBeforeEventHandler ChooseFromListBefore;
+		public virtual extern event _IColumnEvents_ChooseFromListAfterEventHandler ChooseFromListAfter;
+		public virtual extern event _IColumnEvents_PickerClickedBeforeEventHandler PickerClickedBefore;
+		public virtual extern event _IColumnEvents_ComboSelectBeforeEventHandler ComboSelectBefore;
+		public virtual extern event _IColumnEvents_ComboSelectAfterEventHandler ComboSelectAfter;
+		public virtual extern event _IColumnEvents_LinkPressedBeforeEventHandler LinkPressedBefore;
+		public virtual extern event _IColumnEvents_LinkPressedAfterEventHandler LinkPressedAfter;
+		public virtual extern event _IColumnEvents_CollapsePressedBeforeEventHandler CollapsePressedBefore;
+		public virtual extern event _IColumnEvents_CollapsePressedAfterEventHandler CollapsePressedAfter;
+		public virtual extern event _IColumnEvents_MatrixLoadBeforeEventHandler MatrixLoadBefore;
+		public virtual extern event _IColumnEvents_MatrixLoadAfterEventHandler MatrixLoadAfter;
+		public virtual extern event _IColumnEvents_DatasourceLoadBeforeEventHandler DatasourceLoadBefore;
+		public virtual extern event _IColumnEvents_DatasourceLoadAfterEventHandler DatasourceLoadAfter;
+		public virtual extern event _IColumnEvents_GridSortBeforeEventHandler GridSortBefore;
+		public virtual extern event _IColumnEvents_GridSortAfterEventHandler GridSortAfter;
 	}
 
 	[ComImport]
@@ -510,5 +560,17 @@ namespace SAPbouiCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(10)]
 		public virtual extern void SetUIDefaultConStrEnable([In] bool Enabled);
+
+		public virtual extern event _ISboAppLinkEvents_ValidateAddonEventHandler ValidateAddon;
+		public virtual extern event _ISboAppLinkEvents_CreateApplicationEventHandler CreateApplication;
+		public virtual extern event _ISboAppLinkEvents_ValidateB1LinkEventHandler ValidateB1Link;
+		public virtual extern event _ISboAppLinkEvents_ServerClosureEventHandler ServerClosure;
+		public virtual extern event _ISboAppLinkEvents_RebootNeededEventHandler RebootNeeded;
+		public virtual extern event _ISboAppLinkEvents_ErrorMessageFromCodeEventHandler ErrorMessageFromCode;
+		public virtual extern event _ISboAppLinkEvents_B1PathEventHandler B1Path;
+		public virtual extern event _ISboAppLinkEvents_B1InfoEventHandler B1Info;
+		public virtual extern event _ISboAppLinkEvents_EndAddOnInstllationEventHandler EndAddOnInstllation;
+		public virtual extern event _ISboAppLinkEvents_EndAddOnUnInstallEventHandler EndAddOnUnInstall;
+		public virtual extern event _ISboAppLinkEvents_AddOnInstallFolderEventHandler AddOnInstallFolder;
 	}
 }

@@ -808,8 +808,82 @@ namespace SAPbouiCOM
 
 		public void Dispose()
 		{
-			Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+		/// sink still advised is unadvised and the connection point is released. It never throws,
+		/// as it may run on the finalizer thread.
+		/// </summary>
+		~_IOptionBtnEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (_IOptionBtnEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+						global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
+		event _IOptionBtnEvents_ClickBeforeEventHandler _IOptionBtnEvents_Event.ClickBefore
+		{
+			add { add_ClickBefore(value); }
+			remove { remove_ClickBefore(value); }
+		}
+
+		event _IOptionBtnEvents_ClickAfterEventHandler _IOptionBtnEvents_Event.ClickAfter
+		{
+			add { add_ClickAfter(value); }
+			remove { remove_ClickAfter(value); }
+		}
+
+		event _IOptionBtnEvents_DoubleClickBeforeEventHandler _IOptionBtnEvents_Event.DoubleClickBefore
+		{
+			add { add_DoubleClickBefore(value); }
+			remove { remove_DoubleClickBefore(value); }
+		}
+
+		event _IOptionBtnEvents_DoubleClickAfterEventHandler _IOptionBtnEvents_Event.DoubleClickAfter
+		{
+			add { add_DoubleClickAfter(value); }
+			remove { remove_DoubleClickAfter(value); }
+		}
+
+		event _IOptionBtnEvents_PressedBeforeEventHandler _IOptionBtnEvents_Event.PressedBefore
+		{
+			add { add_PressedBefore(value); }
+			remove { remove_PressedBefore(value); }
+		}
+
+		event _IOptionBtnEvents_PressedAfterEventHandler _IOptionBtnEvents_Event.PressedAfter
+		{
+			add { add_PressedAfter(value); }
+			remove { remove_PressedAfter(value); }
+		}
+
+		event _IOptionBtnEvents_KeyDownBeforeEventHandler _IOptionBtnEvents_Event.KeyDownBefore
+		{
+			add { add_KeyDownBefore(value); }
+			remove { remove_KeyDownBefore(value); }
+		}
+
+		event _IOptionBtnEvents_KeyDownAfterEventHandler _IOptionBtnEvents_Event.KeyDownAfter
+		{
+			add { add_KeyDownAfter(value); }
+			remove { remove_KeyDownAfter(value); }
 		}
 	}
 	/// <summary>

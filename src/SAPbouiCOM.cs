@@ -8,6 +8,89 @@ namespace SAPbouiCOM
     using System.Runtime.Versioning;
     using System.Security.Permissions;
 
+    // Enums that the files use and no file declares. No file gives their GUIDs or values: each has
+    // only the members that the files name.
+
+    public enum BoAppEventTypes
+    {
+    }
+
+    public enum BoAutoFormMode
+    {
+    }
+
+    public enum BoAutoManagedAttr
+    {
+    }
+
+    /// <summary>
+    /// No file gives the value of ct_Regular: 0 is picked here.
+    /// </summary>
+    public enum BoCellClickType
+    {
+        ct_Regular
+    }
+
+    public enum BoCreatableObjectType
+    {
+    }
+
+    public enum BoDataTableXmlSelect
+    {
+    }
+
+    public enum BoDataType
+    {
+    }
+
+    public enum BoEventTypes
+    {
+    }
+
+    public enum BoFormItemTypes
+    {
+    }
+
+    public enum BoFormObjectEnum
+    {
+    }
+
+    public enum BoFormSizeableItemTypes
+    {
+    }
+
+    /// <summary>
+    /// No file gives the value of ft_Sizable: 0 is picked here.
+    /// </summary>
+    public enum BoFormTypes
+    {
+        ft_Sizable
+    }
+
+    public enum BoGridSortType
+    {
+    }
+
+    public enum BoMatrixXmlSelect
+    {
+    }
+
+    public enum BoMenuType
+    {
+    }
+
+    /// <summary>
+    /// No file gives the value of bmt_Medium: 0 is picked here.
+    /// </summary>
+    public enum BoMessageTime
+    {
+        bmt_Medium
+    }
+
+    public enum BoModeVisualBehavior
+    {
+    }
+
     [Guid("755E99FB-6675-4C20-A01E-57AEB6E677FB")]
     public enum BoOrderType
     {
@@ -213,6 +296,17 @@ namespace SAPbouiCOM
 
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SelectExclusive([In, MarshalAs(UnmanagedType.Struct)] object Index, [In] BoSearchKey SearchKey = BoSearchKey.psk_ByValue);
+
+        public virtual extern event _IButtonComboEvents_ClickBeforeEventHandler ClickBefore;
+        public virtual extern event _IButtonComboEvents_ClickAfterEventHandler ClickAfter;
+        public virtual extern event _IButtonComboEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+        public virtual extern event _IButtonComboEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+        public virtual extern event _IButtonComboEvents_PressedBeforeEventHandler PressedBefore;
+        public virtual extern event _IButtonComboEvents_PressedAfterEventHandler PressedAfter;
+        public virtual extern event _IButtonComboEvents_KeyDownBeforeEventHandler KeyDownBefore;
+        public virtual extern event _IButtonComboEvents_KeyDownAfterEventHandler KeyDownAfter;
+        public virtual extern event _IButtonComboEvents_ComboSelectBeforeEventHandler ComboSelectBefore;
+        public virtual extern event _IButtonComboEvents_ComboSelectAfterEventHandler ComboSelectAfter;
     }
 
     /// <summary>
@@ -258,6 +352,34 @@ namespace SAPbouiCOM
         /// </summary>
         [DispId(111), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Check([In] int rowIndex, [In] bool newVal);
+
+        public virtual extern event _IColumnEvents_ClickBeforeEventHandler ClickBefore;
+        public virtual extern event _IColumnEvents_ClickAfterEventHandler ClickAfter;
+        public virtual extern event _IColumnEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+        public virtual extern event _IColumnEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+        public virtual extern event _IColumnEvents_PressedBeforeEventHandler PressedBefore;
+        public virtual extern event _IColumnEvents_PressedAfterEventHandler PressedAfter;
+        public virtual extern event _IColumnEvents_KeyDownBeforeEventHandler KeyDownBefore;
+        public virtual extern event _IColumnEvents_KeyDownAfterEventHandler KeyDownAfter;
+        public virtual extern event _IColumnEvents_GotFocusAfterEventHandler GotFocusAfter;
+        public virtual extern event _IColumnEvents_LostFocusAfterEventHandler LostFocusAfter;
+        public virtual extern event _IColumnEvents_ValidateBeforeEventHandler ValidateBefore;
+        public virtual extern event _IColumnEvents_ValidateAfterEventHandler ValidateAfter;
+        public virtual extern event _IColumnEvents_ChooseFromListBeforeEventHandler ChooseFromListBefore;
+        public virtual extern event _IColumnEvents_ChooseFromListAfterEventHandler ChooseFromListAfter;
+        public virtual extern event _IColumnEvents_PickerClickedBeforeEventHandler PickerClickedBefore;
+        public virtual extern event _IColumnEvents_ComboSelectBeforeEventHandler ComboSelectBefore;
+        public virtual extern event _IColumnEvents_ComboSelectAfterEventHandler ComboSelectAfter;
+        public virtual extern event _IColumnEvents_LinkPressedBeforeEventHandler LinkPressedBefore;
+        public virtual extern event _IColumnEvents_LinkPressedAfterEventHandler LinkPressedAfter;
+        public virtual extern event _IColumnEvents_CollapsePressedBeforeEventHandler CollapsePressedBefore;
+        public virtual extern event _IColumnEvents_CollapsePressedAfterEventHandler CollapsePressedAfter;
+        public virtual extern event _IColumnEvents_MatrixLoadBeforeEventHandler MatrixLoadBefore;
+        public virtual extern event _IColumnEvents_MatrixLoadAfterEventHandler MatrixLoadAfter;
+        public virtual extern event _IColumnEvents_DatasourceLoadBeforeEventHandler DatasourceLoadBefore;
+        public virtual extern event _IColumnEvents_DatasourceLoadAfterEventHandler DatasourceLoadAfter;
+        public virtual extern event _IColumnEvents_GridSortBeforeEventHandler GridSortBefore;
+        public virtual extern event _IColumnEvents_GridSortAfterEventHandler GridSortAfter;
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("E2699194-31FB-441E-99E2-6428FE1B3E16"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
@@ -371,6 +493,19 @@ namespace SAPbouiCOM
         /// </summary>
         [DispId(0x33), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SelectExclusive([In, MarshalAs(UnmanagedType.Struct)] object Index, [In] BoSearchKey SearchKey = BoSearchKey.psk_ByValue);
+
+        public virtual extern event _IComboBoxEvents_ClickBeforeEventHandler ClickBefore;
+        public virtual extern event _IComboBoxEvents_ClickAfterEventHandler ClickAfter;
+        public virtual extern event _IComboBoxEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+        public virtual extern event _IComboBoxEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+        public virtual extern event _IComboBoxEvents_PressedBeforeEventHandler PressedBefore;
+        public virtual extern event _IComboBoxEvents_PressedAfterEventHandler PressedAfter;
+        public virtual extern event _IComboBoxEvents_KeyDownBeforeEventHandler KeyDownBefore;
+        public virtual extern event _IComboBoxEvents_KeyDownAfterEventHandler KeyDownAfter;
+        public virtual extern event _IComboBoxEvents_GotFocusAfterEventHandler GotFocusAfter;
+        public virtual extern event _IComboBoxEvents_LostFocusAfterEventHandler LostFocusAfter;
+        public virtual extern event _IComboBoxEvents_ComboSelectBeforeEventHandler ComboSelectBefore;
+        public virtual extern event _IComboBoxEvents_ComboSelectAfterEventHandler ComboSelectAfter;
     }
 
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("SAPbouiCOM._IColumnEvents\0\0"), Guid("6E0CC4BC-21E5-4665-8152-1B81C8CB62E6"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
@@ -386,5 +521,33 @@ namespace SAPbouiCOM
         /// </summary>
         [DispId(111), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetSelectedValue([In] int rowIndex, [In, MarshalAs(UnmanagedType.Interface)] ValidValue newVal);
+
+        public virtual extern event _IColumnEvents_ClickBeforeEventHandler ClickBefore;
+        public virtual extern event _IColumnEvents_ClickAfterEventHandler ClickAfter;
+        public virtual extern event _IColumnEvents_DoubleClickBeforeEventHandler DoubleClickBefore;
+        public virtual extern event _IColumnEvents_DoubleClickAfterEventHandler DoubleClickAfter;
+        public virtual extern event _IColumnEvents_PressedBeforeEventHandler PressedBefore;
+        public virtual extern event _IColumnEvents_PressedAfterEventHandler PressedAfter;
+        public virtual extern event _IColumnEvents_KeyDownBeforeEventHandler KeyDownBefore;
+        public virtual extern event _IColumnEvents_KeyDownAfterEventHandler KeyDownAfter;
+        public virtual extern event _IColumnEvents_GotFocusAfterEventHandler GotFocusAfter;
+        public virtual extern event _IColumnEvents_LostFocusAfterEventHandler LostFocusAfter;
+        public virtual extern event _IColumnEvents_ValidateBeforeEventHandler ValidateBefore;
+        public virtual extern event _IColumnEvents_ValidateAfterEventHandler ValidateAfter;
+        public virtual extern event _IColumnEvents_ChooseFromListBeforeEventHandler ChooseFromListBefore;
+        public virtual extern event _IColumnEvents_ChooseFromListAfterEventHandler ChooseFromListAfter;
+        public virtual extern event _IColumnEvents_PickerClickedBeforeEventHandler PickerClickedBefore;
+        public virtual extern event _IColumnEvents_ComboSelectBeforeEventHandler ComboSelectBefore;
+        public virtual extern event _IColumnEvents_ComboSelectAfterEventHandler ComboSelectAfter;
+        public virtual extern event _IColumnEvents_LinkPressedBeforeEventHandler LinkPressedBefore;
+        public virtual extern event _IColumnEvents_LinkPressedAfterEventHandler LinkPressedAfter;
+        public virtual extern event _IColumnEvents_CollapsePressedBeforeEventHandler CollapsePressedBefore;
+        public virtual extern event _IColumnEvents_CollapsePressedAfterEventHandler CollapsePressedAfter;
+        public virtual extern event _IColumnEvents_MatrixLoadBeforeEventHandler MatrixLoadBefore;
+        public virtual extern event _IColumnEvents_MatrixLoadAfterEventHandler MatrixLoadAfter;
+        public virtual extern event _IColumnEvents_DatasourceLoadBeforeEventHandler DatasourceLoadBefore;
+        public virtual extern event _IColumnEvents_DatasourceLoadAfterEventHandler DatasourceLoadAfter;
+        public virtual extern event _IColumnEvents_GridSortBeforeEventHandler GridSortBefore;
+        public virtual extern event _IColumnEvents_GridSortAfterEventHandler GridSortAfter;
     }
 }

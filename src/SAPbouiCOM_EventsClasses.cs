@@ -530,13 +530,76 @@ namespace SAPbouiCOM
 			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;
 		}
 		/// <summary>
-		/// SuppressFinalize after Dispose(true) takes this object off the finalization queue, so
-		/// finalization does not run after an explicit Dispose.
+		/// Dispose runs the finalizer's cleanup, reached through reflection as C# can't call
+		/// Finalize. SuppressFinalize then takes this object off the finalization queue, so
+		/// finalization does not run again after an explicit Dispose.
 		/// </summary>
 		public void Dispose()
 		{
-			Dispose(true);
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+		/// sink still advised is unadvised and the connection point is released. It never throws,
+		/// as it may run on the finalizer thread.
+		/// </summary>
+		~_ILinkedButtonEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (_ILinkedButtonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
+		event _ILinkedButtonEvents_ClickBeforeEventHandler _ILinkedButtonEvents_Event.ClickBefore
+		{
+			add { add_ClickBefore(value); }
+			remove { remove_ClickBefore(value); }
+		}
+
+		event _ILinkedButtonEvents_ClickAfterEventHandler _ILinkedButtonEvents_Event.ClickAfter
+		{
+			add { add_ClickAfter(value); }
+			remove { remove_ClickAfter(value); }
+		}
+
+		event _ILinkedButtonEvents_DoubleClickBeforeEventHandler _ILinkedButtonEvents_Event.DoubleClickBefore
+		{
+			add { add_DoubleClickBefore(value); }
+			remove { remove_DoubleClickBefore(value); }
+		}
+
+		event _ILinkedButtonEvents_DoubleClickAfterEventHandler _ILinkedButtonEvents_Event.DoubleClickAfter
+		{
+			add { add_DoubleClickAfter(value); }
+			remove { remove_DoubleClickAfter(value); }
+		}
+
+		event _ILinkedButtonEvents_PressedBeforeEventHandler _ILinkedButtonEvents_Event.PressedBefore
+		{
+			add { add_PressedBefore(value); }
+			remove { remove_PressedBefore(value); }
+		}
+
+		event _ILinkedButtonEvents_PressedAfterEventHandler _ILinkedButtonEvents_Event.PressedAfter
+		{
+			add { add_PressedAfter(value); }
+			remove { remove_PressedAfter(value); }
 		}
 	
 
@@ -1001,13 +1064,76 @@ namespace SAPbouiCOM
 			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;
 		}
 		/// <summary>
-		/// SuppressFinalize after Dispose(true) stops finalization from running after an explicit
+		/// Dispose runs the finalizer's cleanup, reached through reflection as C# can't call
+		/// Finalize. SuppressFinalize then stops finalization from running again after an explicit
 		/// Dispose.
 		/// </summary>
 		public void Dispose()
 		{
-			Dispose(true);
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+		/// sink still advised is unadvised and the connection point is released. It never throws,
+		/// as it may run on the finalizer thread.
+		/// </summary>
+		~_IFolderEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (_IFolderEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
+		event _IFolderEvents_ClickBeforeEventHandler _IFolderEvents_Event.ClickBefore
+		{
+			add { add_ClickBefore(value); }
+			remove { remove_ClickBefore(value); }
+		}
+
+		event _IFolderEvents_ClickAfterEventHandler _IFolderEvents_Event.ClickAfter
+		{
+			add { add_ClickAfter(value); }
+			remove { remove_ClickAfter(value); }
+		}
+
+		event _IFolderEvents_DoubleClickBeforeEventHandler _IFolderEvents_Event.DoubleClickBefore
+		{
+			add { add_DoubleClickBefore(value); }
+			remove { remove_DoubleClickBefore(value); }
+		}
+
+		event _IFolderEvents_DoubleClickAfterEventHandler _IFolderEvents_Event.DoubleClickAfter
+		{
+			add { add_DoubleClickAfter(value); }
+			remove { remove_DoubleClickAfter(value); }
+		}
+
+		event _IFolderEvents_PressedBeforeEventHandler _IFolderEvents_Event.PressedBefore
+		{
+			add { add_PressedBefore(value); }
+			remove { remove_PressedBefore(value); }
+		}
+
+		event _IFolderEvents_PressedAfterEventHandler _IFolderEvents_Event.PressedAfter
+		{
+			add { add_PressedAfter(value); }
+			remove { remove_PressedAfter(value); }
 		}
 	
 

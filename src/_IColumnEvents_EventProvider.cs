@@ -1556,16 +1556,41 @@ namespace SAPbouiCOM
         }
 
         /// <summary>
-        /// Dispose does no cleanup of its own. It runs Finalize once and then suppresses it.
+        /// Dispose runs the finalizer's cleanup once and then suppresses the finalizer.
         /// </summary>
         public void Dispose()
         {
             // C# does not allow calling Finalize directly, so it is reached through reflection.
-            // Invoke dispatches virtually, so an override on this type runs. With no override,
-            // only Object.Finalize runs, and it does nothing.
+            // Invoke dispatches virtually, so the finalizer of this type runs.
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             // Finalize has already run once above, so the GC is told not to run it again.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+        /// sink still advised is unadvised and the connection point is released. It never throws,
+        /// as it may run on the finalizer thread.
+        /// </summary>
+        ~_IColumnEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IColumnEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
         }
     }
 }

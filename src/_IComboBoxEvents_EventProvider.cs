@@ -717,8 +717,106 @@ namespace SAPbouiCOM {
         /// </summary>
         public void Dispose() 
         { 
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+        /// sink still advised is unadvised and the connection point is released. It never throws,
+        /// as it may run on the finalizer thread.
+        /// </summary>
+        ~_IComboBoxEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IComboBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
+        event _IComboBoxEvents_ClickBeforeEventHandler _IComboBoxEvents_Event.ClickBefore
+        {
+            add { add_ClickBefore(value); }
+            remove { remove_ClickBefore(value); }
+        }
+
+        event _IComboBoxEvents_ClickAfterEventHandler _IComboBoxEvents_Event.ClickAfter
+        {
+            add { add_ClickAfter(value); }
+            remove { remove_ClickAfter(value); }
+        }
+
+        event _IComboBoxEvents_DoubleClickBeforeEventHandler _IComboBoxEvents_Event.DoubleClickBefore
+        {
+            add { add_DoubleClickBefore(value); }
+            remove { remove_DoubleClickBefore(value); }
+        }
+
+        event _IComboBoxEvents_DoubleClickAfterEventHandler _IComboBoxEvents_Event.DoubleClickAfter
+        {
+            add { add_DoubleClickAfter(value); }
+            remove { remove_DoubleClickAfter(value); }
+        }
+
+        event _IComboBoxEvents_PressedBeforeEventHandler _IComboBoxEvents_Event.PressedBefore
+        {
+            add { add_PressedBefore(value); }
+            remove { remove_PressedBefore(value); }
+        }
+
+        event _IComboBoxEvents_PressedAfterEventHandler _IComboBoxEvents_Event.PressedAfter
+        {
+            add { add_PressedAfter(value); }
+            remove { remove_PressedAfter(value); }
+        }
+
+        event _IComboBoxEvents_KeyDownBeforeEventHandler _IComboBoxEvents_Event.KeyDownBefore
+        {
+            add { add_KeyDownBefore(value); }
+            remove { remove_KeyDownBefore(value); }
+        }
+
+        event _IComboBoxEvents_KeyDownAfterEventHandler _IComboBoxEvents_Event.KeyDownAfter
+        {
+            add { add_KeyDownAfter(value); }
+            remove { remove_KeyDownAfter(value); }
+        }
+
+        event _IComboBoxEvents_GotFocusAfterEventHandler _IComboBoxEvents_Event.GotFocusAfter
+        {
+            add { add_GotFocusAfter(value); }
+            remove { remove_GotFocusAfter(value); }
+        }
+
+        event _IComboBoxEvents_LostFocusAfterEventHandler _IComboBoxEvents_Event.LostFocusAfter
+        {
+            add { add_LostFocusAfter(value); }
+            remove { remove_LostFocusAfter(value); }
+        }
+
+        event _IComboBoxEvents_ComboSelectBeforeEventHandler _IComboBoxEvents_Event.ComboSelectBefore
+        {
+            add { add_ComboSelectBefore(value); }
+            remove { remove_ComboSelectBefore(value); }
+        }
+
+        event _IComboBoxEvents_ComboSelectAfterEventHandler _IComboBoxEvents_Event.ComboSelectAfter
+        {
+            add { add_ComboSelectAfter(value); }
+            remove { remove_ComboSelectAfter(value); }
         }
 
     }

@@ -1115,8 +1115,124 @@ namespace SAPbouiCOM
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+		/// sink still advised is unadvised and the connection point is released. It never throws,
+		/// as it may run on the finalizer thread.
+		/// </summary>
+		~_IEditTextEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (_IEditTextEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
+		event _IEditTextEvents_ClickBeforeEventHandler _IEditTextEvents_Event.ClickBefore
+		{
+			add { add_ClickBefore(value); }
+			remove { remove_ClickBefore(value); }
+		}
+
+		event _IEditTextEvents_ClickAfterEventHandler _IEditTextEvents_Event.ClickAfter
+		{
+			add { add_ClickAfter(value); }
+			remove { remove_ClickAfter(value); }
+		}
+
+		event _IEditTextEvents_DoubleClickBeforeEventHandler _IEditTextEvents_Event.DoubleClickBefore
+		{
+			add { add_DoubleClickBefore(value); }
+			remove { remove_DoubleClickBefore(value); }
+		}
+
+		event _IEditTextEvents_DoubleClickAfterEventHandler _IEditTextEvents_Event.DoubleClickAfter
+		{
+			add { add_DoubleClickAfter(value); }
+			remove { remove_DoubleClickAfter(value); }
+		}
+
+		event _IEditTextEvents_PressedBeforeEventHandler _IEditTextEvents_Event.PressedBefore
+		{
+			add { add_PressedBefore(value); }
+			remove { remove_PressedBefore(value); }
+		}
+
+		event _IEditTextEvents_PressedAfterEventHandler _IEditTextEvents_Event.PressedAfter
+		{
+			add { add_PressedAfter(value); }
+			remove { remove_PressedAfter(value); }
+		}
+
+		event _IEditTextEvents_KeyDownBeforeEventHandler _IEditTextEvents_Event.KeyDownBefore
+		{
+			add { add_KeyDownBefore(value); }
+			remove { remove_KeyDownBefore(value); }
+		}
+
+		event _IEditTextEvents_KeyDownAfterEventHandler _IEditTextEvents_Event.KeyDownAfter
+		{
+			add { add_KeyDownAfter(value); }
+			remove { remove_KeyDownAfter(value); }
+		}
+
+		event _IEditTextEvents_GotFocusAfterEventHandler _IEditTextEvents_Event.GotFocusAfter
+		{
+			add { add_GotFocusAfter(value); }
+			remove { remove_GotFocusAfter(value); }
+		}
+
+		event _IEditTextEvents_LostFocusAfterEventHandler _IEditTextEvents_Event.LostFocusAfter
+		{
+			add { add_LostFocusAfter(value); }
+			remove { remove_LostFocusAfter(value); }
+		}
+
+		event _IEditTextEvents_ValidateBeforeEventHandler _IEditTextEvents_Event.ValidateBefore
+		{
+			add { add_ValidateBefore(value); }
+			remove { remove_ValidateBefore(value); }
+		}
+
+		event _IEditTextEvents_ValidateAfterEventHandler _IEditTextEvents_Event.ValidateAfter
+		{
+			add { add_ValidateAfter(value); }
+			remove { remove_ValidateAfter(value); }
+		}
+
+		event _IEditTextEvents_ChooseFromListBeforeEventHandler _IEditTextEvents_Event.ChooseFromListBefore
+		{
+			add { add_ChooseFromListBefore(value); }
+			remove { remove_ChooseFromListBefore(value); }
+		}
+
+		event _IEditTextEvents_ChooseFromListAfterEventHandler _IEditTextEvents_Event.ChooseFromListAfter
+		{
+			add { add_ChooseFromListAfter(value); }
+			remove { remove_ChooseFromListAfter(value); }
+		}
+
+		event _IEditTextEvents_PickerClickedBeforeEventHandler _IEditTextEvents_Event.PickerClickedBefore
+		{
+			add { add_PickerClickedBefore(value); }
+			remove { remove_PickerClickedBefore(value); }
 		}
 	}
 }

@@ -1477,10 +1477,198 @@ namespace SAPbouiCOM
 
         public void Dispose()
         {
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Finalization work has already run on the line above, so the garbage collector is
             // told not to run it a second time.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+        /// sink still advised is unadvised and the connection point is released. It never throws,
+        /// as it may run on the finalizer thread.
+        /// </summary>
+        ~_IGridEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IGridEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
+        event _IGridEvents_ClickBeforeEventHandler _IGridEvents_Event.ClickBefore
+        {
+            add { add_ClickBefore(value); }
+            remove { remove_ClickBefore(value); }
+        }
+
+        event _IGridEvents_ClickAfterEventHandler _IGridEvents_Event.ClickAfter
+        {
+            add { add_ClickAfter(value); }
+            remove { remove_ClickAfter(value); }
+        }
+
+        event _IGridEvents_DoubleClickBeforeEventHandler _IGridEvents_Event.DoubleClickBefore
+        {
+            add { add_DoubleClickBefore(value); }
+            remove { remove_DoubleClickBefore(value); }
+        }
+
+        event _IGridEvents_DoubleClickAfterEventHandler _IGridEvents_Event.DoubleClickAfter
+        {
+            add { add_DoubleClickAfter(value); }
+            remove { remove_DoubleClickAfter(value); }
+        }
+
+        event _IGridEvents_PressedBeforeEventHandler _IGridEvents_Event.PressedBefore
+        {
+            add { add_PressedBefore(value); }
+            remove { remove_PressedBefore(value); }
+        }
+
+        event _IGridEvents_PressedAfterEventHandler _IGridEvents_Event.PressedAfter
+        {
+            add { add_PressedAfter(value); }
+            remove { remove_PressedAfter(value); }
+        }
+
+        event _IGridEvents_KeyDownBeforeEventHandler _IGridEvents_Event.KeyDownBefore
+        {
+            add { add_KeyDownBefore(value); }
+            remove { remove_KeyDownBefore(value); }
+        }
+
+        event _IGridEvents_KeyDownAfterEventHandler _IGridEvents_Event.KeyDownAfter
+        {
+            add { add_KeyDownAfter(value); }
+            remove { remove_KeyDownAfter(value); }
+        }
+
+        event _IGridEvents_GotFocusAfterEventHandler _IGridEvents_Event.GotFocusAfter
+        {
+            add { add_GotFocusAfter(value); }
+            remove { remove_GotFocusAfter(value); }
+        }
+
+        event _IGridEvents_LostFocusAfterEventHandler _IGridEvents_Event.LostFocusAfter
+        {
+            add { add_LostFocusAfter(value); }
+            remove { remove_LostFocusAfter(value); }
+        }
+
+        event _IGridEvents_ValidateBeforeEventHandler _IGridEvents_Event.ValidateBefore
+        {
+            add { add_ValidateBefore(value); }
+            remove { remove_ValidateBefore(value); }
+        }
+
+        event _IGridEvents_ValidateAfterEventHandler _IGridEvents_Event.ValidateAfter
+        {
+            add { add_ValidateAfter(value); }
+            remove { remove_ValidateAfter(value); }
+        }
+
+        event _IGridEvents_ChooseFromListBeforeEventHandler _IGridEvents_Event.ChooseFromListBefore
+        {
+            add { add_ChooseFromListBefore(value); }
+            remove { remove_ChooseFromListBefore(value); }
+        }
+
+        event _IGridEvents_ChooseFromListAfterEventHandler _IGridEvents_Event.ChooseFromListAfter
+        {
+            add { add_ChooseFromListAfter(value); }
+            remove { remove_ChooseFromListAfter(value); }
+        }
+
+        event _IGridEvents_PickerClickedBeforeEventHandler _IGridEvents_Event.PickerClickedBefore
+        {
+            add { add_PickerClickedBefore(value); }
+            remove { remove_PickerClickedBefore(value); }
+        }
+
+        event _IGridEvents_ComboSelectBeforeEventHandler _IGridEvents_Event.ComboSelectBefore
+        {
+            add { add_ComboSelectBefore(value); }
+            remove { remove_ComboSelectBefore(value); }
+        }
+
+        event _IGridEvents_ComboSelectAfterEventHandler _IGridEvents_Event.ComboSelectAfter
+        {
+            add { add_ComboSelectAfter(value); }
+            remove { remove_ComboSelectAfter(value); }
+        }
+
+        event _IGridEvents_LinkPressedBeforeEventHandler _IGridEvents_Event.LinkPressedBefore
+        {
+            add { add_LinkPressedBefore(value); }
+            remove { remove_LinkPressedBefore(value); }
+        }
+
+        event _IGridEvents_LinkPressedAfterEventHandler _IGridEvents_Event.LinkPressedAfter
+        {
+            add { add_LinkPressedAfter(value); }
+            remove { remove_LinkPressedAfter(value); }
+        }
+
+        event _IGridEvents_CollapsePressedBeforeEventHandler _IGridEvents_Event.CollapsePressedBefore
+        {
+            add { add_CollapsePressedBefore(value); }
+            remove { remove_CollapsePressedBefore(value); }
+        }
+
+        event _IGridEvents_CollapsePressedAfterEventHandler _IGridEvents_Event.CollapsePressedAfter
+        {
+            add { add_CollapsePressedAfter(value); }
+            remove { remove_CollapsePressedAfter(value); }
+        }
+
+        event _IGridEvents_MatrixLoadBeforeEventHandler _IGridEvents_Event.MatrixLoadBefore
+        {
+            add { add_MatrixLoadBefore(value); }
+            remove { remove_MatrixLoadBefore(value); }
+        }
+
+        event _IGridEvents_MatrixLoadAfterEventHandler _IGridEvents_Event.MatrixLoadAfter
+        {
+            add { add_MatrixLoadAfter(value); }
+            remove { remove_MatrixLoadAfter(value); }
+        }
+
+        event _IGridEvents_DatasourceLoadBeforeEventHandler _IGridEvents_Event.DatasourceLoadBefore
+        {
+            add { add_DatasourceLoadBefore(value); }
+            remove { remove_DatasourceLoadBefore(value); }
+        }
+
+        event _IGridEvents_DatasourceLoadAfterEventHandler _IGridEvents_Event.DatasourceLoadAfter
+        {
+            add { add_DatasourceLoadAfter(value); }
+            remove { remove_DatasourceLoadAfter(value); }
+        }
+
+        event _IGridEvents_GridSortBeforeEventHandler _IGridEvents_Event.GridSortBefore
+        {
+            add { add_GridSortBefore(value); }
+            remove { remove_GridSortBefore(value); }
+        }
+
+        event _IGridEvents_GridSortAfterEventHandler _IGridEvents_Event.GridSortAfter
+        {
+            add { add_GridSortAfter(value); }
+            remove { remove_GridSortAfter(value); }
         }
 	}
 

@@ -685,8 +685,106 @@ namespace SAPbouiCOM
 
         public void Dispose()
         {
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+        /// sink still advised is unadvised and the connection point is released. It never throws,
+        /// as it may run on the finalizer thread.
+        /// </summary>
+        ~_IPaneComboBoxEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IPaneComboBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
+        event _IPaneComboBoxEvents_ClickBeforeEventHandler _IPaneComboBoxEvents_Event.ClickBefore
+        {
+            add { add_ClickBefore(value); }
+            remove { remove_ClickBefore(value); }
+        }
+
+        event _IPaneComboBoxEvents_ClickAfterEventHandler _IPaneComboBoxEvents_Event.ClickAfter
+        {
+            add { add_ClickAfter(value); }
+            remove { remove_ClickAfter(value); }
+        }
+
+        event _IPaneComboBoxEvents_DoubleClickBeforeEventHandler _IPaneComboBoxEvents_Event.DoubleClickBefore
+        {
+            add { add_DoubleClickBefore(value); }
+            remove { remove_DoubleClickBefore(value); }
+        }
+
+        event _IPaneComboBoxEvents_DoubleClickAfterEventHandler _IPaneComboBoxEvents_Event.DoubleClickAfter
+        {
+            add { add_DoubleClickAfter(value); }
+            remove { remove_DoubleClickAfter(value); }
+        }
+
+        event _IPaneComboBoxEvents_PressedBeforeEventHandler _IPaneComboBoxEvents_Event.PressedBefore
+        {
+            add { add_PressedBefore(value); }
+            remove { remove_PressedBefore(value); }
+        }
+
+        event _IPaneComboBoxEvents_PressedAfterEventHandler _IPaneComboBoxEvents_Event.PressedAfter
+        {
+            add { add_PressedAfter(value); }
+            remove { remove_PressedAfter(value); }
+        }
+
+        event _IPaneComboBoxEvents_KeyDownBeforeEventHandler _IPaneComboBoxEvents_Event.KeyDownBefore
+        {
+            add { add_KeyDownBefore(value); }
+            remove { remove_KeyDownBefore(value); }
+        }
+
+        event _IPaneComboBoxEvents_KeyDownAfterEventHandler _IPaneComboBoxEvents_Event.KeyDownAfter
+        {
+            add { add_KeyDownAfter(value); }
+            remove { remove_KeyDownAfter(value); }
+        }
+
+        event _IPaneComboBoxEvents_GotFocusAfterEventHandler _IPaneComboBoxEvents_Event.GotFocusAfter
+        {
+            add { add_GotFocusAfter(value); }
+            remove { remove_GotFocusAfter(value); }
+        }
+
+        event _IPaneComboBoxEvents_LostFocusAfterEventHandler _IPaneComboBoxEvents_Event.LostFocusAfter
+        {
+            add { add_LostFocusAfter(value); }
+            remove { remove_LostFocusAfter(value); }
+        }
+
+        event _IPaneComboBoxEvents_ComboSelectBeforeEventHandler _IPaneComboBoxEvents_Event.ComboSelectBefore
+        {
+            add { add_ComboSelectBefore(value); }
+            remove { remove_ComboSelectBefore(value); }
+        }
+
+        event _IPaneComboBoxEvents_ComboSelectAfterEventHandler _IPaneComboBoxEvents_Event.ComboSelectAfter
+        {
+            add { add_ComboSelectAfter(value); }
+            remove { remove_ComboSelectAfter(value); }
         }
     }
 }

@@ -395,8 +395,70 @@ namespace SAPbouiCOM
         {
             // Finalize runs first, and SuppressFinalize then keeps the garbage collector from
             // running it a second time.
-            Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs, and the runtime when the provider is collected: every
+        /// sink still advised is unadvised and the connection point is released. It never throws,
+        /// as it may run on the finalizer thread.
+        /// </summary>
+        ~_IPictureBoxEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IPictureBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
+        event _IPictureBoxEvents_ClickBeforeEventHandler _IPictureBoxEvents_Event.ClickBefore
+        {
+            add { add_ClickBefore(value); }
+            remove { remove_ClickBefore(value); }
+        }
+
+        event _IPictureBoxEvents_ClickAfterEventHandler _IPictureBoxEvents_Event.ClickAfter
+        {
+            add { add_ClickAfter(value); }
+            remove { remove_ClickAfter(value); }
+        }
+
+        event _IPictureBoxEvents_DoubleClickBeforeEventHandler _IPictureBoxEvents_Event.DoubleClickBefore
+        {
+            add { add_DoubleClickBefore(value); }
+            remove { remove_DoubleClickBefore(value); }
+        }
+
+        event _IPictureBoxEvents_DoubleClickAfterEventHandler _IPictureBoxEvents_Event.DoubleClickAfter
+        {
+            add { add_DoubleClickAfter(value); }
+            remove { remove_DoubleClickAfter(value); }
+        }
+
+        event _IPictureBoxEvents_PressedBeforeEventHandler _IPictureBoxEvents_Event.PressedBefore
+        {
+            add { add_PressedBefore(value); }
+            remove { remove_PressedBefore(value); }
+        }
+
+        event _IPictureBoxEvents_PressedAfterEventHandler _IPictureBoxEvents_Event.PressedAfter
+        {
+            add { add_PressedAfter(value); }
+            remove { remove_PressedAfter(value); }
         }
     }
 }
