@@ -502,6 +502,7 @@ namespace SAPbouiCOM {
             }
         }
 
+        // The events of _ICheckBoxEvents_Event, each forwarding to its add_ and remove_ method.
         event _ICheckBoxEvents_ClickBeforeEventHandler _ICheckBoxEvents_Event.ClickBefore {
             add { add_ClickBefore(value); }
             remove { remove_ClickBefore(value); }

@@ -653,6 +653,7 @@ namespace SAPbouiCOM
 			}
 		}
 
+		// The events of _IStaticTextEvents_Event, each forwarding to its add_ and remove_ method.
 		event _IStaticTextEvents_ClickBeforeEventHandler _IStaticTextEvents_Event.ClickBefore
 		{
 			add { add_ClickBefore(value); }

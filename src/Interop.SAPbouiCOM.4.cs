@@ -693,6 +693,7 @@ namespace SAPbouiCOM
             }
         }
 
+        // The events of _IApplicationEvents_Event, each forwarding to its add_ and remove_ method.
         event _IApplicationEvents_ItemEventEventHandler _IApplicationEvents_Event.ItemEvent
         {
             add { add_ItemEvent(value); }

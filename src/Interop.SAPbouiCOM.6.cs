@@ -743,6 +743,7 @@ namespace SAPbouiCOM {
             }
         }
 
+        // The events of _IButtonComboEvents_Event, each forwarding to its add_ and remove_ method.
         event _IButtonComboEvents_ClickBeforeEventHandler _IButtonComboEvents_Event.ClickBefore {
             add { add_ClickBefore(value); }
             remove { remove_ClickBefore(value); }

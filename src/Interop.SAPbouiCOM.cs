@@ -838,6 +838,7 @@ namespace SAPbouiCOM
 			}
 		}
 
+		// The events of _IOptionBtnEvents_Event, each forwarding to its add_ and remove_ method.
 		event _IOptionBtnEvents_ClickBeforeEventHandler _IOptionBtnEvents_Event.ClickBefore
 		{
 			add { add_ClickBefore(value); }

@@ -566,6 +566,7 @@ namespace SAPbouiCOM
 			}
 		}
 
+		// The events of _ILinkedButtonEvents_Event, each forwarding to its add_ and remove_ method.
 		event _ILinkedButtonEvents_ClickBeforeEventHandler _ILinkedButtonEvents_Event.ClickBefore
 		{
 			add { add_ClickBefore(value); }
@@ -1100,6 +1101,7 @@ namespace SAPbouiCOM
 			}
 		}
 
+		// The events of _IFolderEvents_Event, each forwarding to its add_ and remove_ method.
 		event _IFolderEvents_ClickBeforeEventHandler _IFolderEvents_Event.ClickBefore
 		{
 			add { add_ClickBefore(value); }

@@ -747,6 +747,7 @@ namespace SAPbouiCOM {
             }
         }
 
+        // The events of _IComboBoxEvents_Event, each forwarding to its add_ and remove_ method.
         event _IComboBoxEvents_ClickBeforeEventHandler _IComboBoxEvents_Event.ClickBefore
         {
             add { add_ClickBefore(value); }

@@ -1145,6 +1145,7 @@ namespace SAPbouiCOM
 			}
 		}
 
+		// The events of _IEditTextEvents_Event, each forwarding to its add_ and remove_ method.
 		event _IEditTextEvents_ClickBeforeEventHandler _IEditTextEvents_Event.ClickBefore
 		{
 			add { add_ClickBefore(value); }

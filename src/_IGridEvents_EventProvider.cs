@@ -1509,6 +1509,7 @@ namespace SAPbouiCOM
             }
         }
 
+        // The events of _IGridEvents_Event, each forwarding to its add_ and remove_ method.
         event _IGridEvents_ClickBeforeEventHandler _IGridEvents_Event.ClickBefore
         {
             add { add_ClickBefore(value); }

@@ -715,6 +715,7 @@ namespace SAPbouiCOM
             }
         }
 
+        // The events of _IPaneComboBoxEvents_Event, each forwarding to its add_ and remove_ method.
         event _IPaneComboBoxEvents_ClickBeforeEventHandler _IPaneComboBoxEvents_Event.ClickBefore
         {
             add { add_ClickBefore(value); }

@@ -425,6 +425,7 @@ namespace SAPbouiCOM
             }
         }
 
+        // The events of _IPictureBoxEvents_Event, each forwarding to its add_ and remove_ method.
         event _IPictureBoxEvents_ClickBeforeEventHandler _IPictureBoxEvents_Event.ClickBefore
         {
             add { add_ClickBefore(value); }

@@ -643,6 +643,7 @@ namespace SAPbouiCOM
             }
         }
 
+        // The events of _ISboAppLinkEvents_Event, each forwarding to its add_ and remove_ method.
         event _ISboAppLinkEvents_ValidateAddonEventHandler _ISboAppLinkEvents_Event.ValidateAddon
         {
             add { add_ValidateAddon(value); }

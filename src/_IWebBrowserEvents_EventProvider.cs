@@ -132,6 +132,7 @@ namespace SAPbouiCOM
             }
         }
 
+        // The events of _IWebBrowserEvents_Event, each forwarding to its add_ and remove_ method.
         event _IWebBrowserEvents_MessageAfterEventHandler _IWebBrowserEvents_Event.MessageAfter
         {
             add { add_MessageAfter(value); }
