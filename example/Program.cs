@@ -51,6 +51,7 @@ namespace Example
             RaiseMenuEvent(application, "menu Remove chosen");
             Console.WriteLine("Button events:");
             RaiseButtonPressed(button, "F1", "button Save pressed");
+            RaiseButtonPressed(button, "F1", "button Print pressed");
             RaiseButtonPressed(button, "F2", "button Close pressed");
 
             Console.WriteLine("A second item handler is added, then the first is removed:");
