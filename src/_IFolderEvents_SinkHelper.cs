@@ -1,0 +1,80 @@
+namespace SAPbouiCOM
+{
+	using System.Runtime.InteropServices;
+	using System;
+	using System.Collections;
+
+	#region _IFolderEvents_SinkHelper
+
+	/// <summary>
+	/// Folder counterpart of the linked-button sink: one sink per subscribed handler, and only one
+	/// delegate field set per sink.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed class _IFolderEvents_SinkHelper : _IFolderEvents
+	{
+		public _IFolderEvents_ClickBeforeEventHandler m_ClickBeforeDelegate;
+		public _IFolderEvents_ClickAfterEventHandler m_ClickAfterDelegate;
+		public _IFolderEvents_DoubleClickBeforeEventHandler m_DoubleClickBeforeDelegate;
+		public _IFolderEvents_DoubleClickAfterEventHandler m_DoubleClickAfterDelegate;
+		public _IFolderEvents_PressedBeforeEventHandler m_PressedBeforeDelegate;
+		public _IFolderEvents_PressedAfterEventHandler m_PressedAfterDelegate;
+
+
+		public int m_dwCookie;
+
+		/// <summary>
+		/// BubbleEvent is bound to the handler's out parameter, so the handler's assignment is
+		/// returned to the COM caller, and false vetoes the action.
+		/// </summary>
+		public void ClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		{
+			if (m_ClickBeforeDelegate != null)
+				m_ClickBeforeDelegate(pVal, eventArg,out BubbleEvent);
+		}
+
+		public void ClickAfter(object pVal, SBOItemEventArg eventArg)
+		{
+			if (m_ClickAfterDelegate != null)
+				m_ClickAfterDelegate(pVal, eventArg);
+		}
+
+		public void DoubleClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		{
+			if (m_DoubleClickBeforeDelegate != null)
+				m_DoubleClickBeforeDelegate(pVal, eventArg,out BubbleEvent);
+		}
+
+		public void DoubleClickAfter(object pVal, SBOItemEventArg eventArg)
+		{
+			if (m_DoubleClickAfterDelegate != null)
+				m_DoubleClickAfterDelegate(pVal, eventArg);
+		}
+
+		public void PressedBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		{
+			if (m_PressedBeforeDelegate != null)
+				m_PressedBeforeDelegate(pVal, eventArg,out BubbleEvent);
+		}
+
+		public void PressedAfter(object pVal, SBOItemEventArg eventArg)
+		{
+			if (m_PressedAfterDelegate != null)
+				m_PressedAfterDelegate(pVal, eventArg);
+		}
+
+	
+		internal _IFolderEvents_SinkHelper()
+		{
+			this.m_dwCookie = 0;
+            this.m_ClickBeforeDelegate = null;
+            this.m_ClickAfterDelegate = null;
+            this.m_DoubleClickBeforeDelegate = null;
+            this.m_DoubleClickAfterDelegate = null;
+            this.m_PressedBeforeDelegate = null;
+            this.m_PressedAfterDelegate = null;
+		}
+	}
+	#endregion
+}
