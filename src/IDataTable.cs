@@ -6,7 +6,7 @@ namespace SAPbouiCOM {
     /// Interface IDataTable, the default interface of DataTableClass, with the members that class
     /// declares. No file gives its GUID: it is picked here, and DataTable carries the same one.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("CA18889E-065E-4EBB-BA46-2ADC0F480EB3")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDataTable {

@@ -5,7 +5,7 @@ namespace SAPbouiCOM {
     /// <summary>
     /// Interface IDataTables
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("640A5102-A896-4E23-8602-C38946B835CD")]
     [System.Reflection.DefaultMemberAttribute("Item")]
     [System.Runtime.InteropServices.ComImport()]
@@ -32,7 +32,7 @@ namespace SAPbouiCOM {
         /// <summary>
         /// DispId -4 is the standard COM id for a collection's enumerator. The custom marshaler
         /// wraps the native IEnumVARIANT as a managed IEnumerator, which lets foreach work on this
-        /// collection. TypeLibFunc(1) marks the member as restricted, so object browsers hide it.
+        /// collection. TypeLibFunc(TypeLibFuncFlags.FRestricted) marks the member as restricted, so object browsers hide it.
         /// The same pattern repeats on every collection below.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
@@ -40,7 +40,7 @@ namespace SAPbouiCOM {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, "+
             "CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         System.Collections.IEnumerator GetEnumerator();
     }
 }

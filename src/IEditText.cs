@@ -5,7 +5,7 @@ namespace SAPbouiCOM {
     /// <summary>
     /// Interface IEditText
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("AE1C43FF-0F2B-4130-A0B7-40E38D5EC60E")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEditText {

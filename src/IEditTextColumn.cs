@@ -5,7 +5,7 @@ namespace SAPbouiCOM {
     /// <summary>
     /// Interface IEditTextColumn
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("D0021469-018F-4718-BFB2-94523A6C5A56")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IEditTextColumn : IGridColumn {

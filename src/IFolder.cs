@@ -5,7 +5,7 @@ namespace SAPbouiCOM {
     /// <summary>
     /// Interface IFolder
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("CAAD669A-5D0E-4A28-87BD-A145589B9CAA")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IFolder {

@@ -5,7 +5,7 @@ namespace SAPbouiCOM {
     /// <summary>
     /// Interface IForm
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("50BA08F8-4392-4395-B35A-50C93CA91A0C")]
     [System.Reflection.DefaultMemberAttribute("Items")]
     [System.Runtime.InteropServices.ComImport()]

@@ -6,7 +6,7 @@ namespace SAPbouiCOM {
     /// Interface IItem
     /// </summary>
     [System.Reflection.DefaultMemberAttribute("Specific")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("97702124-F229-4A00-A798-7FC584049EF9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IItem {

@@ -10,7 +10,7 @@ namespace SAPbouiCOM
     /// reordering members breaks calls into the client. Columns is the default member, so indexing
     /// the matrix goes to its columns.
     /// </summary>
-    [Guid("dd7804dc-811b-4829-8e87-2f5c061ee59c"), ComImport, DefaultMember("Columns"), TypeLibType((short) 0x1040)]
+    [Guid("dd7804dc-811b-4829-8e87-2f5c061ee59c"), ComImport, DefaultMember("Columns"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMatrix
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]

@@ -8,7 +8,7 @@ namespace SAPbouiCOM
     /// <summary>
     /// SubMenus is the default member, so indexing a menu item reaches its submenus.
     /// </summary>
-    [DefaultMember("SubMenus"), Guid("0cdd535e-047a-44b1-8358-74633cb0d780"), ComImport, TypeLibType((short) 0x1040)]
+    [DefaultMember("SubMenus"), Guid("0cdd535e-047a-44b1-8358-74633cb0d780"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMenuItem
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace SAPbouiCOM
     /// Item is DispId 0 and the default member, so indexing the collection calls Item.
     /// GetEnumerator is DispId -4, which makes foreach work over COM.
     /// </summary>
-    [Guid("bd3e79e3-f688-47d6-9030-5714f3079fa0"), ComImport, TypeLibType((short) 0x1040), DefaultMember("Item")]
+    [Guid("bd3e79e3-f688-47d6-9030-5714f3079fa0"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
     public interface IMenus : IEnumerable
     {
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
@@ -27,7 +27,7 @@ namespace SAPbouiCOM
         MenuItem Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         bool Exists([In, MarshalAs(UnmanagedType.BStr)] string MenuUID);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]

@@ -7,7 +7,7 @@ namespace SAPbouiCOM
     /// <summary>
     /// Has one COM method, and it takes a target item UID.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("5bf634d1-2eb7-45cf-9c61-fa1ce88bdf92"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5bf634d1-2eb7-45cf-9c61-fa1ce88bdf92"), ComImport]
     public interface IOptionBtn
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace SAPbouiCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), Guid("27cb505f-59f2-49ab-a0a2-ee3ed10d0eea"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("27cb505f-59f2-49ab-a0a2-ee3ed10d0eea"), ComImport]
     public interface IPaneComboBox
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace SAPbouiCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), Guid("e99446d1-e36c-4ca2-8ac9-d5b162f2b66a"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("e99446d1-e36c-4ca2-8ac9-d5b162f2b66a"), ComImport]
     public interface IPictureColumn : IGridColumn
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace SAPbouiCOM
     /// <summary>
     /// Extends IReportEvent for print events.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("ef8a2329-3d49-4136-9deb-f1cb1e27dc18"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("ef8a2329-3d49-4136-9deb-f1cb1e27dc18"), ComImport]
     public interface IPrintEventInfo : IReportEvent
     {
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall)]

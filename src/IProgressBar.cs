@@ -7,7 +7,7 @@ namespace SAPbouiCOM
     /// <summary>
     /// Exposes Stop for a progress bar created by CreateProgressBar.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("f71af054-37d7-4033-a975-4cfbfedcec02")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("f71af054-37d7-4033-a975-4cfbfedcec02")]
     public interface IProgressBar
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]

@@ -7,7 +7,7 @@ namespace SAPbouiCOM
     /// <summary>
     /// Extends IReportEvent with page count, report size and report data retrieval.
     /// </summary>
-    [Guid("81521d47-140b-499f-8538-98cb4a701b6e"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("81521d47-140b-499f-8538-98cb4a701b6e"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IReportDataInfo : IReportEvent
     {
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]

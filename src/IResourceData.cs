@@ -7,7 +7,7 @@ namespace SAPbouiCOM
     /// <summary>
     /// Form metadata is looked up by form type string.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("3c771b45-1c75-4ae7-b88e-d2d102d445be")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("3c771b45-1c75-4ae7-b88e-d2d102d445be")]
     public interface IResourceData
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

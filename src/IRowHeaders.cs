@@ -7,7 +7,7 @@ namespace SAPbouiCOM
     /// <summary>
     /// Row header text is read and written per row, so it is exposed as a get/set pair of methods.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("0491dd8a-9132-472c-850d-6426454d66d6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0491dd8a-9132-472c-850d-6426454d66d6")]
     public interface IRowHeaders
     {
         [DispId(0x24), MethodImpl(MethodImplOptions.InternalCall)]

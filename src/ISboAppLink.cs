@@ -7,7 +7,7 @@ namespace SAPbouiCOM
     /// <summary>
     /// Control calls on the application link; the DispIds fix the binding.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("2f4fac34-a102-464b-91a8-d590ac198252"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2f4fac34-a102-464b-91a8-d590ac198252"), ComImport]
     public interface ISboAppLink
     {
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace SAPbouiCOM
     /// <summary>
     /// Entry point for reaching the running client.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("dc263c9f-9666-495a-ad08-93528e590982"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("dc263c9f-9666-495a-ad08-93528e590982"), ComImport]
     public interface ISboGuiApi
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace SAPbouiCOM
     /// Item is DispId 0 and the default member. It returns a row index picked by position and
     /// BoOrderType, so the same Index can mean different rows in different orders.
     /// </summary>
-    [DefaultMember("Item"), TypeLibType((short) 0x1040), Guid("bc0e6d55-a8ca-4fb4-9f56-7de516600d65"), ComImport]
+    [DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("bc0e6d55-a8ca-4fb4-9f56-7de516600d65"), ComImport]
     public interface ISelectedRows : IEnumerable
     {
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
@@ -25,7 +25,7 @@ namespace SAPbouiCOM
         void AddRange([In] int rowIndex, [In] int RowCount);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         void Clear();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace SAPbouiCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("c1dc17ad-b039-4e27-87c2-84f7ec82313f"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("c1dc17ad-b039-4e27-87c2-84f7ec82313f"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IStatusBar
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace SAPbouiCOM
 	/// </summary>
 	[ComImport]
 	[Guid("EF5F936F-A732-4A0E-A29A-AA23851B116B")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWidget
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

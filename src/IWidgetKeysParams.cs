@@ -14,7 +14,7 @@ namespace SAPbouiCOM
 	/// change.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("46A1DDB9-408E-4E34-9B2C-F6CE61E5B84E")]
 	public interface IWidgetKeysParams
 	{

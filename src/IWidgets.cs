@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 namespace SAPbouiCOM
 {
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("05DEC686-D4C7-49DB-A7D0-80C1A33105AC")]
 	public interface IWidgets
 	{

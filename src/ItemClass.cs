@@ -16,7 +16,7 @@ namespace SAPbouiCOM
 	/// </summary>
 	[ComImport]
 	[Guid("C4D259C1-3B99-4A42-BA55-E3E9381F01AF")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[DefaultMember("Specific")]
 	public class ItemClass : IItem, Item

@@ -11,7 +11,7 @@ namespace SAPbouiCOM
 {
 	[ComImport]
 	[Guid("D9FDE9CF-EDB0-45E7-936F-79E71FEB0C17")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[DefaultMember("Item")]
 	public class ItemsClass : IItems, Items, IEnumerable
@@ -29,11 +29,11 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// DispId -4 is the standard COM new-enum slot, so this is what lets a foreach loop walk
 		/// the items. The custom marshaler wraps the client's enumerator as a .NET IEnumerator, and
-		/// TypeLibFunc(1) hides the member from type-library browsers.
+		/// TypeLibFunc(TypeLibFuncFlags.FRestricted) hides the member from type-library browsers.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 

@@ -14,7 +14,7 @@ namespace SAPbouiCOM
 	/// interfaces. That event interface is what the event-sink members attach to.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("7A1C0380-1A72-464D-B642-FBFFA3BDF530")]
 	[ComSourceInterfaces("SAPbouiCOM._IMatrixEvents\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]

@@ -17,7 +17,7 @@ namespace SAPbouiCOM
 	[ClassInterface(ClassInterfaceType.None)]
 	[DefaultMember("SubMenus")]
 	[Guid("56B3D602-D2F7-43F2-953E-B9F35E0CC68E")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class MenuItemClass : IMenuItem, MenuItem
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -13,7 +13,7 @@ namespace SAPbouiCOM
 	[ClassInterface(ClassInterfaceType.None)]
 	[DefaultMember("Item")]
 	[Guid("8D5C05F0-1D98-42EC-8424-06B1295900CA")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class MenusClass : IMenus, Menus, IEnumerable
 	{
 		/// <summary>
@@ -31,7 +31,7 @@ namespace SAPbouiCOM
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 

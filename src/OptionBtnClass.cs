@@ -11,7 +11,7 @@ namespace SAPbouiCOM
 {
 	[ComImport]
 	[Guid("E1CF2D74-755B-4A21-A8B6-A08251538918")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("SAPbouiCOM._IOptionBtnEvents\0\0")]
 	public class OptionBtnClass : IOptionBtn, OptionBtn, _IOptionBtnEvents_Event

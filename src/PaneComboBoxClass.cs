@@ -11,7 +11,7 @@ namespace SAPbouiCOM
 {
 	[ComImport]
 	[Guid("40824EE4-705D-4072-BE95-663BD291A9D9")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("SAPbouiCOM._IPaneComboBoxEvents\0\0")]
 	public class PaneComboBoxClass : IPaneComboBox, PaneComboBox, _IPaneComboBoxEvents_Event

@@ -11,7 +11,7 @@ namespace SAPbouiCOM
 {
 	[ComImport]
 	[Guid("2C0D6912-2D28-4F79-8473-B91A75773E71")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("SAPbouiCOM._IColumnEvents\0\0")]
 	public class PictureColumnClass : IPictureColumn, PictureColumn, _IColumnEvents_Event

@@ -11,7 +11,7 @@ namespace SAPbouiCOM
 {
 	[ComImport]
 	[Guid("47259CA8-3E5B-4A2E-AD1E-58BA2C3A122D")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class PrintEventInfoClass : IPrintEventInfo, PrintEventInfo
 	{

@@ -11,7 +11,7 @@ namespace SAPbouiCOM
 {
 	[ComImport]
 	[Guid("74988699-D651-4479-A0FA-C346356FD702")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class ReportDataInfoClass : IReportDataInfo, ReportDataInfo
 	{

@@ -11,7 +11,7 @@ namespace SAPbouiCOM
 {
 	[ComImport]
 	[Guid("A64D62C5-8BB1-4D8C-B417-150038A3E482")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class RowHeadersClass : IRowHeaders, RowHeaders
 	{

@@ -14,7 +14,7 @@ namespace SAPbouiCOM
 	/// </summary>
 	[ComImport]
 	[Guid("EF418437-3B07-42F6-AC86-6BAADBC15768")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("SAPbouiCOM._ISboAppLinkEvents\0\0")]
 	public class SboAppLinkClass : ISboAppLink, SboAppLink, _ISboAppLinkEvents_Event
