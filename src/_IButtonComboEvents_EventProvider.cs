@@ -31,11 +31,11 @@ namespace SAPbouiCOM {
 
             // These 16 bytes form the interface ID whose connection point is requested. They must
             // match the event interface the sink helper implements.
-            System.Guid g = new System.Guid(new byte[] { 198, 143, 100, 42, 24, 60, 24, 76, 166, 224, 16, 164, 20, 26, 240, 200 });
+            System.Guid riid = new System.Guid(new byte[] { 198, 143, 100, 42, 24, 60, 24, 76, 166, 224, 16, 164, 20, 26, 240, 200 });
             // A failed lookup surfaces as an exception, leaving m_ConnectionPoint null so a later
             // add tries again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

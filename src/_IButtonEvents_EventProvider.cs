@@ -23,7 +23,7 @@ namespace SAPbouiCOM
    // these events.
    Guid tmpIID = new Guid("1ECDA830-FF1D-46D3-9C48-1754B24DC4FD");
    m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-   m_ConnectionPoint = tmpConnectionPoint as System.Runtime.InteropServices.ComTypes.IConnectionPoint;
+   m_ConnectionPoint = tmpConnectionPoint;
    // Fresh list on every Init, because the last removal sets it to null.
    m_aEventSinkHelpers = new ArrayList();
   }

@@ -38,7 +38,7 @@ namespace SAPbouiCOM {
             // the container as sinks of that interface.
             System.Guid tmpIID = new System.Guid(new byte[] { 93, 70, 79, 109, 108, 22, 7, 72, 165, 195, 117, 18, 40, 58, 238, 181 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPoint = tmpConnectionPoint;
             // A fresh list is needed because the previous one was discarded when the last handler
             // was removed.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -1545,11 +1545,11 @@ namespace SAPbouiCOM
             IConnectionPoint point = null;
             // Interface ID of the outgoing event interface whose connection point is wanted, built
             // from its 16 bytes in the byte-array layout Guid expects.
-            Guid g = new Guid(new byte[] { 0x79, 0xc2, 230, 0x67, 0x38, 0xc7, 40, 0x42, 0xb2, 0x8d, 0x8d, 0xaf, 0x25, 0xd7, 0xde, 0x23 });
+            Guid riid = new Guid(new byte[] { 0x79, 0xc2, 230, 0x67, 0x38, 0xc7, 40, 0x42, 0xb2, 0x8d, 0x8d, 0xaf, 0x25, 0xd7, 0xde, 0x23 });
             // A failing result from FindConnectionPoint surfaces as an exception. In that case
             // neither field is assigned, they stay null, and the next add tries the lookup again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out point);
-            m_ConnectionPoint = (IConnectionPoint)point;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
+            m_ConnectionPoint = point;
             // A fresh list each time, because remove drops the old one together with the
             // connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

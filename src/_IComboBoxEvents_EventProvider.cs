@@ -28,9 +28,9 @@ namespace SAPbouiCOM {
             IConnectionPoint pCP;
             // The Guid(byte[]) constructor requires exactly 16 bytes and throws otherwise, so the
             // array length must not change.
-            System.Guid _IComboBoxEvents = new System.Guid(new byte[] { 93, 137, 114, 187, 108, 135, 243, 78, 128, 217, 10, 143, 40, 187, 246, 91 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref _IComboBoxEvents, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            System.Guid riid = new System.Guid(new byte[] { 93, 137, 114, 187, 108, 135, 243, 78, 128, 217, 10, 143, 40, 187, 246, 91 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
+            m_ConnectionPoint = pCP;
             // The list is created together with the connection point, so the two are always set or
             // cleared as a pair.
             m_aEventSinkHelpers = new ArrayList();

@@ -36,9 +36,9 @@ namespace SAPbouiCOM
 			IConnectionPoint pCP = null;
 			// Byte form of the IID of the event interface this provider connects to. It must match
 			// the interface of the connection point the host exposes.
-			Guid g = new Guid(new byte[] { 195, 239, 184, 70, 32, 111, 101, 65, 165, 63, 99, 163, 12, 85, 72, 153 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			Guid riid = new Guid(new byte[] { 195, 239, 184, 70, 32, 111, 101, 65, 165, 63, 99, 163, 12, 85, 72, 153 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		

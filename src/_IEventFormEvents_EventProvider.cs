@@ -41,7 +41,7 @@ namespace SAPbouiCOM
             // Through interop a failing HRESULT here surfaces as an exception. The two assignments
             // below are then skipped, both fields stay null, and the next add tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             // A fresh list for the new connection. Cookies from an earlier connection are never
             // carried over into it.
             this.m_aEventSinkHelpers = new ArrayList();

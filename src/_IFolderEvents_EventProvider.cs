@@ -25,9 +25,9 @@ namespace SAPbouiCOM
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
 			// IID of the folder event interface whose connection point is requested.
-			System.Guid tmp_guid = new System.Guid(new byte[] {0xd3,0xa9,0x6,0x54,0x71,0xce,0xc5,0x41,0x8b,0x88,0xa5,0xd4,0x7a,0xde,0xe3,0x74});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid,out pCP);
-			m_ConnectionPoint =  (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			System.Guid riid = new System.Guid(new byte[] {0xd3,0xa9,0x6,0x54,0x71,0xce,0xc5,0x41,0x8b,0x88,0xa5,0xd4,0x7a,0xde,0xe3,0x74});
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid,out pCP);
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 	

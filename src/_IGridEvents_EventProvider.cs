@@ -35,11 +35,11 @@ namespace SAPbouiCOM
             IConnectionPoint pCP = null;
             // The id handed to FindConnectionPoint. Every event of this provider goes through the
             // single connection point it selects.
-            Guid _GUID = new Guid(new byte[] {
+            Guid riid = new Guid(new byte[] {
             0xFE,0xD4,0x15,0x25,0xAF,0x4D,0xA1,0x41,
             0xBB,0x00,0x4F,0x2F,0xF7,0xBA,0x2F,0x92});
-            m_ConnectionPointContainer.FindConnectionPoint(ref _GUID , out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
+            m_ConnectionPoint = pCP;
             // A fresh list each time, because the previous one was dropped when the connection was
             // released.
             m_aEventSinkHelpers = new ArrayList();
@@ -65,7 +65,7 @@ namespace SAPbouiCOM
                 int dwCookie = 0;
                 // Advise runs before the helper enters the list. If it throws, the helper is never
                 // tracked and there is no cookie to undo.
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 // The cookie is the only key Unadvise accepts, so it must stay with the helper
                 // that owns it.
                 oSinkHelper.m_dwCookie = dwCookie;
@@ -142,7 +142,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_ClickAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -197,7 +197,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_DoubleClickBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -249,7 +249,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_DoubleClickAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -301,7 +301,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_PressedBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -352,7 +352,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_PressedAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -404,7 +404,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_KeyDownBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -455,7 +455,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_KeyDownAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -506,7 +506,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_GotFocusAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -557,7 +557,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_LostFocusAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -608,7 +608,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_ValidateBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -659,7 +659,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_ValidateAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -710,7 +710,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_ChooseFromListBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -761,7 +761,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_ChooseFromListAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -813,7 +813,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_PickerClickedBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -864,7 +864,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_ComboSelectBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -915,7 +915,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_ComboSelectAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -966,7 +966,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_LinkPressedBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -1017,7 +1017,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_LinkPressedAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -1068,7 +1068,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_CollapsePressedBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -1119,7 +1119,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_CollapsePressedAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -1170,7 +1170,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_MatrixLoadBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -1221,7 +1221,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_MatrixLoadAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -1272,7 +1272,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_DatasourceLoadBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -1323,7 +1323,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_DatasourceLoadAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -1374,7 +1374,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_GridSortBeforeDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);
@@ -1425,7 +1425,7 @@ namespace SAPbouiCOM
                 }
                 _IGridEvents_SinkHelper oSinkHelper = new _IGridEvents_SinkHelper();
                 int dwCookie = 0;
-                m_ConnectionPoint.Advise((object)oSinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(oSinkHelper, out dwCookie);
                 oSinkHelper.m_dwCookie = dwCookie;
                 oSinkHelper.m_GridSortAfterDelegate = handler;
                 m_aEventSinkHelpers.Add(oSinkHelper);

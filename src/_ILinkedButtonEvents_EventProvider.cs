@@ -29,9 +29,9 @@ namespace SAPbouiCOM
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
 			// IID of the outgoing event interface whose connection point is requested.
-			System.Guid tmp_guid = new System.Guid(new byte[] {0xc,0x8a,0xce,0x41,0xaf,0x5e,0xa4,0x4a,0xb0,0xb3,0x7b,0xc0,0x73,0x10,0x6,0x2d});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid,out pCP);
-			m_ConnectionPoint =  (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			System.Guid riid = new System.Guid(new byte[] {0xc,0x8a,0xce,0x41,0xaf,0x5e,0xa4,0x4a,0xb0,0xb3,0x7b,0xc0,0x73,0x10,0x6,0x2d});
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid,out pCP);
+			m_ConnectionPoint = pCP;
 			// Created together with the connection point. A null list therefore means "not
 			// connected", and remove methods treat it as nothing to do.
 			m_aEventSinkHelpers = new ArrayList();

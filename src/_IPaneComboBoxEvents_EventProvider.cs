@@ -33,12 +33,12 @@ namespace SAPbouiCOM
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp;
-            Guid g = new Guid(new byte[] {
+            IConnectionPoint connectionPoint;
+            Guid riid = new Guid(new byte[] {
             0xf8, 0xaf, 0x80, 0x44, 0xb8, 0x61, 0x49, 0x4b, 
             0xa8, 0x7b, 0xca, 0x1a, 0x26, 0xba, 0xca, 0x19});
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A fresh list each time, because any earlier list was dropped along with the released
             // connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

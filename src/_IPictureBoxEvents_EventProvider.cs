@@ -32,7 +32,7 @@ namespace SAPbouiCOM
             System.Guid riid = new System.Guid(new byte[] { 18, 60, 126, 202, 175, 110, 26, 70, 159, 102, 172, 57, 156, 95, 198, 61 });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pConnectionPoint);
 
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             // A fresh list each time, because the last remove drops the old list together with the
             // connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

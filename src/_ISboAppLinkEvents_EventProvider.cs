@@ -28,7 +28,7 @@ namespace SAPbouiCOM
             System.Guid riid = new System.Guid("A5F64219-AB71-4F3D-AEEE-9833CB85E2D9");
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pConnectionPoint);
 
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -11,33 +11,33 @@ namespace SAPbouiCOM
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-			System.Guid tmp2;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+			System.Guid riid;
 			// These 16 bytes form the identifier passed to FindConnectionPoint. Guid(byte[]) reads
 			// its first three fields little-endian, so the byte order here differs from the usual
 			// text form. Changing any byte looks up a different connection point.
-			byte[] tmp3 = new System.Byte[16];
-			tmp3[0] = (byte)0xBB;
-			tmp3[1] = (byte)0xE6;
-			tmp3[2] = (byte)0x41;
-			tmp3[3] = (byte)0x96;
-			tmp3[4] = (byte)0x90;
-			tmp3[5] = (byte)0x73;
-			tmp3[6] = (byte)0x8B;
-			tmp3[7] = (byte)0x48;
-			tmp3[8] = (byte)0xB3;
-			tmp3[9] = (byte)0x69;
-			tmp3[10] = (byte)0xA9;
-			tmp3[11] = (byte)0x23;
-			tmp3[12] = (byte)0x3E;
-			tmp3[13] = (byte)0x17;
-			tmp3[14] = (byte)0xB0;
-			tmp3[15] = (byte)0x22;
-			tmp2 = new System.Guid(tmp3);
+			byte[] iidBytes = new System.Byte[16];
+			iidBytes[0] = 0xBB;
+			iidBytes[1] = 0xE6;
+			iidBytes[2] = 0x41;
+			iidBytes[3] = 0x96;
+			iidBytes[4] = 0x90;
+			iidBytes[5] = 0x73;
+			iidBytes[6] = 0x8B;
+			iidBytes[7] = 0x48;
+			iidBytes[8] = 0xB3;
+			iidBytes[9] = 0x69;
+			iidBytes[10] = 0xA9;
+			iidBytes[11] = 0x23;
+			iidBytes[12] = 0x3E;
+			iidBytes[13] = 0x17;
+			iidBytes[14] = 0xB0;
+			iidBytes[15] = 0x22;
+			riid = new System.Guid(iidBytes);
 			// A failing HRESULT surfaces as an exception before the assignment below. The
 			// connection point then stays null and the next add tries again.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			// A fresh list every time, because Init runs only while no helpers are registered.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

@@ -27,7 +27,7 @@ namespace SAPbouiCOM
             System.Guid riid = new System.Guid(new byte[] { 133, 232, 98, 242, 47, 144, 208, 78, 151, 7, 210, 197, 171, 150, 192, 84 });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pConnectionPoint);
 
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
