@@ -42,7 +42,7 @@ namespace SAPbouiCOM {
         /// <summary>
         ///Add a new sink to the list of event receivers.
         /// </summary>
-        public void add_ClickBefore(_IButtonComboEvents_ClickBeforeEventHandler h) {
+        public void add_ClickBefore(_IButtonComboEvents_ClickBeforeEventHandler handler) {
             try {
                 // All adds and removes lock on this instance, so the list and connection point
                 // never change while another thread is mid-update.
@@ -63,7 +63,7 @@ namespace SAPbouiCOM {
                 sinkHelper.m_dwCookie = cookie;
                 // Only this event's delegate is set and the other delegate fields stay null. The
                 // remove methods rely on that null check to skip helpers made for other events.
-                sinkHelper.m_ClickBeforeDelegate = h;
+                sinkHelper.m_ClickBeforeDelegate = handler;
                 // If Advise threw, nothing reaches the list, so the list holds only advised
                 // helpers.
                 this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -79,7 +79,7 @@ namespace SAPbouiCOM {
         ///The underlying connection point will be torn down when no sinks are
         ///remaining.
         /// </summary>
-        public void remove_ClickBefore(_IButtonComboEvents_ClickBeforeEventHandler h) {
+        public void remove_ClickBefore(_IButtonComboEvents_ClickBeforeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -98,7 +98,7 @@ namespace SAPbouiCOM {
                             // Only the first match is removed. A handler that was never added, or
                             // null, matches nothing and is ignored.
                             if (((sinkHelper.m_ClickBeforeDelegate != null) 
-                                        && (sinkHelper.m_ClickBeforeDelegate.Equals(h) == true))) {
+                                        && sinkHelper.m_ClickBeforeDelegate.Equals(handler))) {
                                 // The helper leaves the list before Unadvise. If Unadvise throws,
                                 // the helper stays removed and the finally block still releases
                                 // the lock.
@@ -130,7 +130,7 @@ namespace SAPbouiCOM {
         /// <summary>
         ///Add a new sink to the list of event receivers.
         /// </summary>
-        public void add_ClickAfter(_IButtonComboEvents_ClickAfterEventHandler h) {
+        public void add_ClickAfter(_IButtonComboEvents_ClickAfterEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -145,7 +145,7 @@ namespace SAPbouiCOM {
                 sinkHelper.m_dwCookie = cookie;
                 // Only the ClickAfter slot is set, so remove_ClickAfter finds this helper and no
                 // other remove does.
-                sinkHelper.m_ClickAfterDelegate = h;
+                sinkHelper.m_ClickAfterDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -159,7 +159,7 @@ namespace SAPbouiCOM {
         ///The underlying connection point will be torn down when no sinks are
         ///remaining.
         /// </summary>
-        public void remove_ClickAfter(_IButtonComboEvents_ClickAfterEventHandler h) {
+        public void remove_ClickAfter(_IButtonComboEvents_ClickAfterEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -172,7 +172,7 @@ namespace SAPbouiCOM {
                             _IButtonComboEvents_SinkHelper sinkHelper = ((_IButtonComboEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             // First matching helper only; an unknown or null handler is ignored.
                             if (((sinkHelper.m_ClickAfterDelegate != null) 
-                                        && (sinkHelper.m_ClickAfterDelegate.Equals(h) == true))) {
+                                        && sinkHelper.m_ClickAfterDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Closing here ends every event on this provider, not just
@@ -198,7 +198,7 @@ namespace SAPbouiCOM {
         /// <summary>
         ///Add a new sink to the list of event receivers.
         /// </summary>
-        public void add_DoubleClickBefore(_IButtonComboEvents_DoubleClickBeforeEventHandler h) {
+        public void add_DoubleClickBefore(_IButtonComboEvents_DoubleClickBeforeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -211,7 +211,7 @@ namespace SAPbouiCOM {
                 sinkHelper.m_dwCookie = cookie;
                 // Only the DoubleClickBefore slot is set; the matching remove finds this helper by
                 // it.
-                sinkHelper.m_DoubleClickBeforeDelegate = h;
+                sinkHelper.m_DoubleClickBeforeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -225,7 +225,7 @@ namespace SAPbouiCOM {
         ///The underlying connection point will be torn down when no sinks are
         ///remaining.
         /// </summary>
-        public void remove_DoubleClickBefore(_IButtonComboEvents_DoubleClickBeforeEventHandler h) {
+        public void remove_DoubleClickBefore(_IButtonComboEvents_DoubleClickBeforeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -236,7 +236,7 @@ namespace SAPbouiCOM {
                         do {
                             _IButtonComboEvents_SinkHelper sinkHelper = ((_IButtonComboEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_DoubleClickBeforeDelegate != null) 
-                                        && (sinkHelper.m_DoubleClickBeforeDelegate.Equals(h) == true))) {
+                                        && sinkHelper.m_DoubleClickBeforeDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Last helper of any event gone: release and null both fields so
@@ -262,7 +262,7 @@ namespace SAPbouiCOM {
         /// <summary>
         ///Add a new sink to the list of event receivers.
         /// </summary>
-        public void add_DoubleClickAfter(_IButtonComboEvents_DoubleClickAfterEventHandler h) {
+        public void add_DoubleClickAfter(_IButtonComboEvents_DoubleClickAfterEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -275,7 +275,7 @@ namespace SAPbouiCOM {
                 sinkHelper.m_dwCookie = cookie;
                 // Only the DoubleClickAfter slot is set; the matching remove finds this helper by
                 // it.
-                sinkHelper.m_DoubleClickAfterDelegate = h;
+                sinkHelper.m_DoubleClickAfterDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -289,7 +289,7 @@ namespace SAPbouiCOM {
         ///The underlying connection point will be torn down when no sinks are
         ///remaining.
         /// </summary>
-        public void remove_DoubleClickAfter(_IButtonComboEvents_DoubleClickAfterEventHandler h) {
+        public void remove_DoubleClickAfter(_IButtonComboEvents_DoubleClickAfterEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -300,7 +300,7 @@ namespace SAPbouiCOM {
                         do {
                             _IButtonComboEvents_SinkHelper sinkHelper = ((_IButtonComboEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_DoubleClickAfterDelegate != null) 
-                                        && (sinkHelper.m_DoubleClickAfterDelegate.Equals(h) == true))) {
+                                        && sinkHelper.m_DoubleClickAfterDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Last helper of any event gone: release and null both fields so
@@ -326,7 +326,7 @@ namespace SAPbouiCOM {
         /// <summary>
         ///Add a new sink to the list of event receivers.
         /// </summary>
-        public void add_PressedBefore(_IButtonComboEvents_PressedBeforeEventHandler h) {
+        public void add_PressedBefore(_IButtonComboEvents_PressedBeforeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -338,7 +338,7 @@ namespace SAPbouiCOM {
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only the PressedBefore slot is set; the matching remove finds this helper by it.
-                sinkHelper.m_PressedBeforeDelegate = h;
+                sinkHelper.m_PressedBeforeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -352,7 +352,7 @@ namespace SAPbouiCOM {
         ///The underlying connection point will be torn down when no sinks are
         ///remaining.
         /// </summary>
-        public void remove_PressedBefore(_IButtonComboEvents_PressedBeforeEventHandler h) {
+        public void remove_PressedBefore(_IButtonComboEvents_PressedBeforeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -363,7 +363,7 @@ namespace SAPbouiCOM {
                         do {
                             _IButtonComboEvents_SinkHelper sinkHelper = ((_IButtonComboEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_PressedBeforeDelegate != null) 
-                                        && (sinkHelper.m_PressedBeforeDelegate.Equals(h) == true))) {
+                                        && sinkHelper.m_PressedBeforeDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Last helper of any event gone: release and null both fields so
@@ -389,7 +389,7 @@ namespace SAPbouiCOM {
         /// <summary>
         ///Add a new sink to the list of event receivers.
         /// </summary>
-        public void add_PressedAfter(_IButtonComboEvents_PressedAfterEventHandler h) {
+        public void add_PressedAfter(_IButtonComboEvents_PressedAfterEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -401,7 +401,7 @@ namespace SAPbouiCOM {
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only the PressedAfter slot is set; the matching remove finds this helper by it.
-                sinkHelper.m_PressedAfterDelegate = h;
+                sinkHelper.m_PressedAfterDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -415,7 +415,7 @@ namespace SAPbouiCOM {
         ///The underlying connection point will be torn down when no sinks are
         ///remaining.
         /// </summary>
-        public void remove_PressedAfter(_IButtonComboEvents_PressedAfterEventHandler h) {
+        public void remove_PressedAfter(_IButtonComboEvents_PressedAfterEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -426,7 +426,7 @@ namespace SAPbouiCOM {
                         do {
                             _IButtonComboEvents_SinkHelper sinkHelper = ((_IButtonComboEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_PressedAfterDelegate != null) 
-                                        && (sinkHelper.m_PressedAfterDelegate.Equals(h) == true))) {
+                                        && sinkHelper.m_PressedAfterDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Last helper of any event gone: release and null both fields so
@@ -452,7 +452,7 @@ namespace SAPbouiCOM {
         /// <summary>
         ///Add a new sink to the list of event receivers.
         /// </summary>
-        public void add_KeyDownBefore(_IButtonComboEvents_KeyDownBeforeEventHandler h) {
+        public void add_KeyDownBefore(_IButtonComboEvents_KeyDownBeforeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -464,7 +464,7 @@ namespace SAPbouiCOM {
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only the KeyDownBefore slot is set; the matching remove finds this helper by it.
-                sinkHelper.m_KeyDownBeforeDelegate = h;
+                sinkHelper.m_KeyDownBeforeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -478,7 +478,7 @@ namespace SAPbouiCOM {
         ///The underlying connection point will be torn down when no sinks are
         ///remaining.
         /// </summary>
-        public void remove_KeyDownBefore(_IButtonComboEvents_KeyDownBeforeEventHandler h) {
+        public void remove_KeyDownBefore(_IButtonComboEvents_KeyDownBeforeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -489,7 +489,7 @@ namespace SAPbouiCOM {
                         do {
                             _IButtonComboEvents_SinkHelper sinkHelper = ((_IButtonComboEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_KeyDownBeforeDelegate != null) 
-                                        && (sinkHelper.m_KeyDownBeforeDelegate.Equals(h) == true))) {
+                                        && sinkHelper.m_KeyDownBeforeDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Last helper of any event gone: release and null both fields so
@@ -515,7 +515,7 @@ namespace SAPbouiCOM {
         /// <summary>
         ///Add a new sink to the list of event receivers.
         /// </summary>
-        public void add_KeyDownAfter(_IButtonComboEvents_KeyDownAfterEventHandler h) {
+        public void add_KeyDownAfter(_IButtonComboEvents_KeyDownAfterEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -527,7 +527,7 @@ namespace SAPbouiCOM {
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only the KeyDownAfter slot is set; the matching remove finds this helper by it.
-                sinkHelper.m_KeyDownAfterDelegate = h;
+                sinkHelper.m_KeyDownAfterDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -541,7 +541,7 @@ namespace SAPbouiCOM {
         ///The underlying connection point will be torn down when no sinks are
         ///remaining.
         /// </summary>
-        public void remove_KeyDownAfter(_IButtonComboEvents_KeyDownAfterEventHandler h) {
+        public void remove_KeyDownAfter(_IButtonComboEvents_KeyDownAfterEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -552,7 +552,7 @@ namespace SAPbouiCOM {
                         do {
                             _IButtonComboEvents_SinkHelper sinkHelper = ((_IButtonComboEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_KeyDownAfterDelegate != null) 
-                                        && (sinkHelper.m_KeyDownAfterDelegate.Equals(h) == true))) {
+                                        && sinkHelper.m_KeyDownAfterDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Last helper of any event gone: release and null both fields so
@@ -578,7 +578,7 @@ namespace SAPbouiCOM {
         /// <summary>
         ///Add a new sink to the list of event receivers.
         /// </summary>
-        public void add_ComboSelectBefore(_IButtonComboEvents_ComboSelectBeforeEventHandler h) {
+        public void add_ComboSelectBefore(_IButtonComboEvents_ComboSelectBeforeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -591,7 +591,7 @@ namespace SAPbouiCOM {
                 sinkHelper.m_dwCookie = cookie;
                 // Only the ComboSelectBefore slot is set; the matching remove finds this helper by
                 // it.
-                sinkHelper.m_ComboSelectBeforeDelegate = h;
+                sinkHelper.m_ComboSelectBeforeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -605,7 +605,7 @@ namespace SAPbouiCOM {
         ///The underlying connection point will be torn down when no sinks are
         ///remaining.
         /// </summary>
-        public void remove_ComboSelectBefore(_IButtonComboEvents_ComboSelectBeforeEventHandler h) {
+        public void remove_ComboSelectBefore(_IButtonComboEvents_ComboSelectBeforeEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -616,7 +616,7 @@ namespace SAPbouiCOM {
                         do {
                             _IButtonComboEvents_SinkHelper sinkHelper = ((_IButtonComboEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_ComboSelectBeforeDelegate != null) 
-                                        && (sinkHelper.m_ComboSelectBeforeDelegate.Equals(h) == true))) {
+                                        && sinkHelper.m_ComboSelectBeforeDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Last helper of any event gone: release and null both fields so
@@ -642,7 +642,7 @@ namespace SAPbouiCOM {
         /// <summary>
         ///Add a new sink to the list of event receivers.
         /// </summary>
-        public void add_ComboSelectAfter(_IButtonComboEvents_ComboSelectAfterEventHandler h) {
+        public void add_ComboSelectAfter(_IButtonComboEvents_ComboSelectAfterEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -655,7 +655,7 @@ namespace SAPbouiCOM {
                 sinkHelper.m_dwCookie = cookie;
                 // Only the ComboSelectAfter slot is set; the matching remove finds this helper by
                 // it.
-                sinkHelper.m_ComboSelectAfterDelegate = h;
+                sinkHelper.m_ComboSelectAfterDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -669,7 +669,7 @@ namespace SAPbouiCOM {
         ///The underlying connection point will be torn down when no sinks are
         ///remaining.
         /// </summary>
-        public void remove_ComboSelectAfter(_IButtonComboEvents_ComboSelectAfterEventHandler h) {
+        public void remove_ComboSelectAfter(_IButtonComboEvents_ComboSelectAfterEventHandler handler) {
             try {
                 System.Threading.Monitor.Enter(this);
 
@@ -680,7 +680,7 @@ namespace SAPbouiCOM {
                         do {
                             _IButtonComboEvents_SinkHelper sinkHelper = ((_IButtonComboEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_ComboSelectAfterDelegate != null) 
-                                        && (sinkHelper.m_ComboSelectAfterDelegate.Equals(h) == true))) {
+                                        && sinkHelper.m_ComboSelectAfterDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Last helper of any event gone: release and null both fields so

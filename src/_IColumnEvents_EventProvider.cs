@@ -70,10 +70,10 @@ namespace SAPbouiCOM
                     {
                         // This is the count before removal. It serves as the loop bound and also
                         // shows whether this is the last helper.
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // Helpers added through other events never have this slot set by their
                             // add, so they are skipped here. A null value never matches either,
                             // because a delegate's Equals(null) is false.
@@ -86,13 +86,13 @@ namespace SAPbouiCOM
                                 {
                                     // The helper leaves the list before Unadvise. If Unadvise
                                     // throws, the helper is not left in the list.
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    // i is the count before RemoveAt, so i <= 1 means the list is
-                                    // now empty. Example: with one helper, i = 1 and the list
+                                    // count was read before RemoveAt, so count <= 1 means the list
+                                    // is now empty. Example: with one helper, count = 1 and the list
                                     // drops to 0, so the connection point is released. With two
-                                    // helpers, i = 2 and one is left, so it is kept.
-                                    if (i <= 1)
+                                    // helpers, count = 2 and one is left, so it is kept.
+                                    if (count <= 1)
                                     {
                                         // Releasing the wrapper and nulling both fields returns
                                         // the object to its just-constructed state, and the next
@@ -102,7 +102,7 @@ namespace SAPbouiCOM
                                         m_aEventSinkHelpers = null;
                                     }
                                     // Stop after the first match. RemoveAt shifted later items
-                                    // down while i still holds the old count, so continuing would
+                                    // down while count still holds the old length, so continuing would
                                     // read past the end. Stopping also limits each remove to
                                     // undoing one add.
                                     break;
@@ -144,17 +144,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_ClickAfterDelegate != null)
                             {
                                 if (helper.m_ClickAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -199,17 +199,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_DoubleClickBeforeDelegate != null)
                             {
                                 if (helper.m_DoubleClickBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -254,17 +254,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_DoubleClickAfterDelegate != null)
                             {
                                 if (helper.m_DoubleClickAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -309,17 +309,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_PressedBeforeDelegate != null)
                             {
                                 if (helper.m_PressedBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -363,17 +363,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_PressedAfterDelegate != null)
                             {
                                 if (helper.m_PressedAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -418,17 +418,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_KeyDownBeforeDelegate != null)
                             {
                                 if (helper.m_KeyDownBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -472,17 +472,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_KeyDownAfterDelegate != null)
                             {
                                 if (helper.m_KeyDownAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -527,17 +527,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_GotFocusAfterDelegate != null)
                             {
                                 if (helper.m_GotFocusAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -582,17 +582,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_LostFocusAfterDelegate != null)
                             {
                                 if (helper.m_LostFocusAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -636,17 +636,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_ValidateBeforeDelegate != null)
                             {
                                 if (helper.m_ValidateBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -690,17 +690,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_ValidateAfterDelegate != null)
                             {
                                 if (helper.m_ValidateAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -744,17 +744,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_ChooseFromListBeforeDelegate != null)
                             {
                                 if (helper.m_ChooseFromListBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -798,17 +798,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_ChooseFromListAfterDelegate != null)
                             {
                                 if (helper.m_ChooseFromListAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -853,17 +853,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_PickerClickedBeforeDelegate != null)
                             {
                                 if (helper.m_PickerClickedBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -907,17 +907,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_ComboSelectBeforeDelegate != null)
                             {
                                 if (helper.m_ComboSelectBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -961,17 +961,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_ComboSelectAfterDelegate != null)
                             {
                                 if (helper.m_ComboSelectAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -1015,17 +1015,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_LinkPressedBeforeDelegate != null)
                             {
                                 if (helper.m_LinkPressedBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -1069,17 +1069,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_LinkPressedAfterDelegate != null)
                             {
                                 if (helper.m_LinkPressedAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -1123,17 +1123,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_CollapsePressedBeforeDelegate != null)
                             {
                                 if (helper.m_CollapsePressedBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -1177,17 +1177,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_CollapsePressedAfterDelegate != null)
                             {
                                 if (helper.m_CollapsePressedAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -1231,17 +1231,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_MatrixLoadBeforeDelegate != null)
                             {
                                 if (helper.m_MatrixLoadBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -1285,17 +1285,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_MatrixLoadAfterDelegate != null)
                             {
                                 if (helper.m_MatrixLoadAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -1339,17 +1339,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_DatasourceLoadBeforeDelegate != null)
                             {
                                 if (helper.m_DatasourceLoadBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -1393,17 +1393,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_DatasourceLoadAfterDelegate != null)
                             {
                                 if (helper.m_DatasourceLoadAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -1447,17 +1447,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_GridSortBeforeDelegate != null)
                             {
                                 if (helper.m_GridSortBeforeDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -1501,17 +1501,17 @@ namespace SAPbouiCOM
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        int i = m_aEventSinkHelpers.Count;
-                        for (int j = 0; j < i; j++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[j];
+                            _IColumnEvents_SinkHelper helper = (_IColumnEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (helper.m_GridSortAfterDelegate != null)
                             {
                                 if (helper.m_GridSortAfterDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(j);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                    if (i <= 1)
+                                    if (count <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;

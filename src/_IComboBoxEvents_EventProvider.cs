@@ -84,20 +84,20 @@ namespace SAPbouiCOM {
                 // RemoveAt, so it never indexes past the shortened list.
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
                     // Delegate Equals compares target and method, so a separately created delegate
                     // for the same handler still matches. If the same handler was added twice,
                     // each call removes only the first entry.
-                    if (SinkHelper.m_ClickBeforeDelegate != null && SinkHelper.m_ClickBeforeDelegate.Equals(theDelegate))
+                    if (sinkHelper.m_ClickBeforeDelegate != null && sinkHelper.m_ClickBeforeDelegate.Equals(theDelegate))
                     {
                         // The sink leaves the list before Unadvise runs, so an exception from
                         // Unadvise still leaves it out of the list.
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         // Because the count was taken before RemoveAt, a value of 1 means the list
                         // is now empty. For example, 1 sink before removal leaves 0 after, so the
@@ -148,15 +148,15 @@ namespace SAPbouiCOM {
 
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
-                    if (SinkHelper.m_ClickAfterDelegate != null && SinkHelper.m_ClickAfterDelegate.Equals(theDelegate))
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    if (sinkHelper.m_ClickAfterDelegate != null && sinkHelper.m_ClickAfterDelegate.Equals(theDelegate))
                     {
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         if (nSinkHelpers <= 1)
                         {
@@ -203,15 +203,15 @@ namespace SAPbouiCOM {
 
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
-                    if (SinkHelper.m_DoubleClickBeforeDelegate != null && SinkHelper.m_DoubleClickBeforeDelegate.Equals(theDelegate))
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    if (sinkHelper.m_DoubleClickBeforeDelegate != null && sinkHelper.m_DoubleClickBeforeDelegate.Equals(theDelegate))
                     {
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         if (nSinkHelpers <= 1)
                         {
@@ -257,15 +257,15 @@ namespace SAPbouiCOM {
 
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
-                    if (SinkHelper.m_DoubleClickAfterDelegate != null && SinkHelper.m_DoubleClickAfterDelegate.Equals(theDelegate))
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    if (sinkHelper.m_DoubleClickAfterDelegate != null && sinkHelper.m_DoubleClickAfterDelegate.Equals(theDelegate))
                     {
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         if (nSinkHelpers <= 1)
                         {
@@ -310,15 +310,15 @@ namespace SAPbouiCOM {
 
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
-                    if (SinkHelper.m_PressedBeforeDelegate != null && SinkHelper.m_PressedBeforeDelegate.Equals(theDelegate))
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    if (sinkHelper.m_PressedBeforeDelegate != null && sinkHelper.m_PressedBeforeDelegate.Equals(theDelegate))
                     {
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         if (nSinkHelpers <= 1)
                         {
@@ -362,15 +362,15 @@ namespace SAPbouiCOM {
 
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
-                    if (SinkHelper.m_PressedAfterDelegate != null && SinkHelper.m_PressedAfterDelegate.Equals(theDelegate))
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    if (sinkHelper.m_PressedAfterDelegate != null && sinkHelper.m_PressedAfterDelegate.Equals(theDelegate))
                     {
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         if (nSinkHelpers <= 1)
                         {
@@ -415,15 +415,15 @@ namespace SAPbouiCOM {
 
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
-                    if (SinkHelper.m_KeyDownBeforeDelegate != null && SinkHelper.m_KeyDownBeforeDelegate.Equals(theDelegate))
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    if (sinkHelper.m_KeyDownBeforeDelegate != null && sinkHelper.m_KeyDownBeforeDelegate.Equals(theDelegate))
                     {
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         if (nSinkHelpers <= 1)
                         {
@@ -467,15 +467,15 @@ namespace SAPbouiCOM {
 
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
-                    if (SinkHelper.m_KeyDownAfterDelegate != null && SinkHelper.m_KeyDownAfterDelegate.Equals(theDelegate))
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    if (sinkHelper.m_KeyDownAfterDelegate != null && sinkHelper.m_KeyDownAfterDelegate.Equals(theDelegate))
                     {
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         if (nSinkHelpers <= 1)
                         {
@@ -519,15 +519,15 @@ namespace SAPbouiCOM {
 
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
-                    if (SinkHelper.m_GotFocusAfterDelegate != null && SinkHelper.m_GotFocusAfterDelegate.Equals(theDelegate))
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    if (sinkHelper.m_GotFocusAfterDelegate != null && sinkHelper.m_GotFocusAfterDelegate.Equals(theDelegate))
                     {
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         if (nSinkHelpers <= 1)
                         {
@@ -571,15 +571,15 @@ namespace SAPbouiCOM {
 
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
-                    if (SinkHelper.m_LostFocusAfterDelegate != null && SinkHelper.m_LostFocusAfterDelegate.Equals(theDelegate))
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    if (sinkHelper.m_LostFocusAfterDelegate != null && sinkHelper.m_LostFocusAfterDelegate.Equals(theDelegate))
                     {
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         if (nSinkHelpers <= 1)
                         {
@@ -626,15 +626,15 @@ namespace SAPbouiCOM {
 
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
-                    if (SinkHelper.m_ComboSelectBeforeDelegate != null && SinkHelper.m_ComboSelectBeforeDelegate.Equals(theDelegate))
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    if (sinkHelper.m_ComboSelectBeforeDelegate != null && sinkHelper.m_ComboSelectBeforeDelegate.Equals(theDelegate))
                     {
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         if (nSinkHelpers <= 1)
                         {
@@ -680,15 +680,15 @@ namespace SAPbouiCOM {
 
                 int nSinkHelpers = m_aEventSinkHelpers.Count;
                 int nCurrHelper;
-                _IComboBoxEvents_SinkHelper SinkHelper;
+                _IComboBoxEvents_SinkHelper sinkHelper;
 
                 for (nCurrHelper = 0; nCurrHelper < nSinkHelpers; nCurrHelper++)
                 {
-                    SinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
-                    if (SinkHelper.m_ComboSelectAfterDelegate != null && SinkHelper.m_ComboSelectAfterDelegate.Equals(theDelegate))
+                    sinkHelper = (_IComboBoxEvents_SinkHelper)m_aEventSinkHelpers[nCurrHelper];
+                    if (sinkHelper.m_ComboSelectAfterDelegate != null && sinkHelper.m_ComboSelectAfterDelegate.Equals(theDelegate))
                     {
                         m_aEventSinkHelpers.RemoveAt(nCurrHelper);
-                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
                         if (nSinkHelpers <= 1)
                         {

@@ -56,8 +56,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -73,19 +73,19 @@ namespace SAPbouiCOM
                     }
                     // A separate helper per handler keeps each subscription's cookie apart, so a
                     // remove can unadvise exactly one of them.
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
                     // Advise must succeed before anything is recorded. If it throws, the helper is
                     // never added to the list, and the exception leaves through the finally with
                     // the lock released.
-                    this.m_ConnectionPoint.Advise(obj2, out num);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     // The cookie is what Unadvise needs later. Without it the sink could not be
                     // detached from the component.
-                    obj2.m_dwCookie = num;
-                    obj2.m_ActivateAfterDelegate = value;
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_ActivateAfterDelegate = value;
                     // The list keeps subscription order, which decides which of two equal handlers
                     // a remove detaches first.
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -124,7 +124,7 @@ namespace SAPbouiCOM
                             // helper registered for another event is never detached here. Delegate
                             // Equals matches on the same target and method, so a new delegate over
                             // the same method still finds the old subscription.
-                            if (((helper.m_ActivateAfterDelegate != null) && helper.m_ActivateAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_ActivateAfterDelegate != null) && helper.m_ActivateAfterDelegate.Equals(value))
                             {
                                 // The helper leaves the list before Unadvise runs. If Unadvise
                                 // throws, the helper is already gone from the list, and the
@@ -171,8 +171,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -181,14 +181,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // The handler goes into the ActivateBefore slot, after the cookie is stored.
                     // The remove accessor looks only at this slot.
-                    obj2.m_ActivateBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_ActivateBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -217,7 +217,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // A handler added to ActivateAfter is not found here even if it is the
                             // same delegate, because only the ActivateBefore slot is compared.
-                            if (((helper.m_ActivateBeforeDelegate != null) && helper.m_ActivateBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_ActivateBeforeDelegate != null) && helper.m_ActivateBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -254,8 +254,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -264,14 +264,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Stored in the ClickAfter slot; a remove on any other event never inspects
                     // it.
-                    obj2.m_ClickAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_ClickAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -300,7 +300,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Removing a ClickAfter handler that was never added walks the whole
                             // list, finds no match and leaves everything as it was.
-                            if (((helper.m_ClickAfterDelegate != null) && helper.m_ClickAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_ClickAfterDelegate != null) && helper.m_ClickAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -336,8 +336,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -346,14 +346,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
                     // Each call gets its own cookie from Advise, even when the same delegate was
                     // added before.
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
-                    obj2.m_ClickBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_ClickBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -382,7 +382,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Of two equal ClickBefore handlers, the one added earlier sits at the
                             // lower index and is removed first.
-                            if (((helper.m_ClickBeforeDelegate != null) && helper.m_ClickBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_ClickBeforeDelegate != null) && helper.m_ClickBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -417,8 +417,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -427,14 +427,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Written only after Advise returned, so a helper in the list always carries a
                     // cookie that Advise handed out.
-                    obj2.m_CloseAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_CloseAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -463,7 +463,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Equality is by delegate value, not by reference, so removing with a
                             // newly built delegate over the same method works.
-                            if (((helper.m_CloseAfterDelegate != null) && helper.m_CloseAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_CloseAfterDelegate != null) && helper.m_CloseAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -498,8 +498,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -508,14 +508,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // The CloseBefore slot is the only one set on this helper, so the helper
                     // belongs to exactly one event.
-                    obj2.m_CloseBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_CloseBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -544,7 +544,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // A null slot is skipped before Equals is called, so helpers of other
                             // events never cause a NullReferenceException here.
-                            if (((helper.m_CloseBeforeDelegate != null) && helper.m_CloseBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_CloseBeforeDelegate != null) && helper.m_CloseBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -580,8 +580,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -590,14 +590,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // The helper is added to the list only after this assignment, so a listed
                     // helper always has its slot filled.
-                    obj2.m_DataAddAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_DataAddAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -626,7 +626,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // The search stops at the first DataAddAfter match; further duplicates
                             // stay subscribed.
-                            if (((helper.m_DataAddAfterDelegate != null) && helper.m_DataAddAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_DataAddAfterDelegate != null) && helper.m_DataAddAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -660,8 +660,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -670,13 +670,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Stored in the DataAddBefore slot after the cookie, with the lock still held.
-                    obj2.m_DataAddBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_DataAddBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -705,7 +705,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Helpers for any other event are skipped because their DataAddBefore
                             // slot is null.
-                            if (((helper.m_DataAddBeforeDelegate != null) && helper.m_DataAddBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_DataAddBeforeDelegate != null) && helper.m_DataAddBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -741,8 +741,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -751,14 +751,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Only this slot is set on the new helper; the other delegate fields stay
                     // null.
-                    obj2.m_DataDeleteAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_DataDeleteAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -787,7 +787,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Matching uses delegate equality, so an instance method bound to a
                             // different target is not matched.
-                            if (((helper.m_DataDeleteAfterDelegate != null) && helper.m_DataDeleteAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_DataDeleteAfterDelegate != null) && helper.m_DataDeleteAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -822,8 +822,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -832,14 +832,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // The handler is attached to the helper that Advise has already registered
                     // with the component.
-                    obj2.m_DataDeleteBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_DataDeleteBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -868,7 +868,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // The remove looks only at the DataDeleteBefore slot, so the same
                             // delegate registered under another event is left alone.
-                            if (((helper.m_DataDeleteBeforeDelegate != null) && helper.m_DataDeleteBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_DataDeleteBeforeDelegate != null) && helper.m_DataDeleteBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -905,8 +905,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -915,14 +915,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Recorded in the DataLoadAfter slot; the matching remove compares against
                     // this field.
-                    obj2.m_DataLoadAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_DataLoadAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -951,7 +951,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // If no helper matches, the loop ends when index reaches count and
                             // nothing is unadvised.
-                            if (((helper.m_DataLoadAfterDelegate != null) && helper.m_DataLoadAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_DataLoadAfterDelegate != null) && helper.m_DataLoadAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -985,8 +985,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -995,13 +995,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // The handler is stored on the helper that was advised a few lines above.
-                    obj2.m_DataLoadBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_DataLoadBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1030,7 +1030,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Only DataLoadBefore slots are compared, and the first equal one is
                             // detached.
-                            if (((helper.m_DataLoadBeforeDelegate != null) && helper.m_DataLoadBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_DataLoadBeforeDelegate != null) && helper.m_DataLoadBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1066,8 +1066,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1076,14 +1076,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // The slot is set before the helper joins the list, with the lock held
                     // throughout.
-                    obj2.m_DataUpdateAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_DataUpdateAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1112,7 +1112,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Delegate equality decides the match; a remove with an unrelated
                             // delegate leaves the list untouched.
-                            if (((helper.m_DataUpdateAfterDelegate != null) && helper.m_DataUpdateAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_DataUpdateAfterDelegate != null) && helper.m_DataUpdateAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1146,8 +1146,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1156,14 +1156,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Stored in the DataUpdateBefore slot, which is the only slot the matching
                     // remove inspects.
-                    obj2.m_DataUpdateBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_DataUpdateBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1192,7 +1192,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // The first helper in subscription order whose slot equals the given
                             // delegate is the one removed.
-                            if (((helper.m_DataUpdateBeforeDelegate != null) && helper.m_DataUpdateBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_DataUpdateBeforeDelegate != null) && helper.m_DataUpdateBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1228,8 +1228,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1238,13 +1238,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Set after the cookie, so the helper is complete before it is listed.
-                    obj2.m_DeactivateAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_DeactivateAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1273,7 +1273,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // A null DeactivateAfter slot marks a helper of another event and is
                             // skipped.
-                            if (((helper.m_DeactivateAfterDelegate != null) && helper.m_DeactivateAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_DeactivateAfterDelegate != null) && helper.m_DeactivateAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1307,8 +1307,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1317,13 +1317,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // The handler goes into the DeactivateBefore slot of this new helper only.
-                    obj2.m_DeactivateBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_DeactivateBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1352,7 +1352,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Only the first equal DeactivateBefore handler is detached per remove
                             // call.
-                            if (((helper.m_DeactivateBeforeDelegate != null) && helper.m_DeactivateBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_DeactivateBeforeDelegate != null) && helper.m_DeactivateBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1386,8 +1386,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1396,14 +1396,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Stored only after Advise returns a cookie; a failed Advise leaves no helper
                     // behind.
-                    obj2.m_KeyDownAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_KeyDownAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1432,7 +1432,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // The comparison is limited to the KeyDownAfter slot, so other events'
                             // helpers stay attached.
-                            if (((helper.m_KeyDownAfterDelegate != null) && helper.m_KeyDownAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_KeyDownAfterDelegate != null) && helper.m_KeyDownAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1468,8 +1468,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1478,13 +1478,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Recorded in the KeyDownBefore slot, which the remove below matches on.
-                    obj2.m_KeyDownBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_KeyDownBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1513,7 +1513,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Equal delegates added twice need two removes; each call detaches the
                             // earliest one still listed.
-                            if (((helper.m_KeyDownBeforeDelegate != null) && helper.m_KeyDownBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_KeyDownBeforeDelegate != null) && helper.m_KeyDownBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1547,8 +1547,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1557,13 +1557,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // The helper carries only this slot, so it serves this one event.
-                    obj2.m_LayoutKeyAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_LayoutKeyAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1592,7 +1592,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // A remove with a delegate never added here finds no match and changes
                             // nothing.
-                            if (((helper.m_LayoutKeyAfterDelegate != null) && helper.m_LayoutKeyAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_LayoutKeyAfterDelegate != null) && helper.m_LayoutKeyAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1627,8 +1627,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1637,13 +1637,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Stored in the LayoutKeyBefore slot after the cookie is recorded.
-                    obj2.m_LayoutKeyBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_LayoutKeyBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1672,7 +1672,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Helpers whose LayoutKeyBefore slot is null belong to other events
                             // and are passed over.
-                            if (((helper.m_LayoutKeyBeforeDelegate != null) && helper.m_LayoutKeyBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_LayoutKeyBeforeDelegate != null) && helper.m_LayoutKeyBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1708,8 +1708,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1718,14 +1718,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Assigned after Advise succeeded; the helper is then appended in subscription
                     // order.
-                    obj2.m_LoadAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_LoadAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1754,7 +1754,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Delegate equality finds the subscription even when the caller passes
                             // a new delegate instance.
-                            if (((helper.m_LoadAfterDelegate != null) && helper.m_LoadAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_LoadAfterDelegate != null) && helper.m_LoadAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1788,8 +1788,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1798,13 +1798,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Recorded in the LoadBefore slot of the new helper.
-                    obj2.m_LoadBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_LoadBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1833,7 +1833,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Only the earliest matching LoadBefore helper is removed; later
                             // duplicates stay advised.
-                            if (((helper.m_LoadBeforeDelegate != null) && helper.m_LoadBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_LoadBeforeDelegate != null) && helper.m_LoadBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1869,8 +1869,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1879,13 +1879,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Set on the helper already registered through Advise.
-                    obj2.m_MenuHighlightAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_MenuHighlightAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1914,7 +1914,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // The remove compares only MenuHighlightAfter slots and returns after
                             // the first match.
-                            if (((helper.m_MenuHighlightAfterDelegate != null) && helper.m_MenuHighlightAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_MenuHighlightAfterDelegate != null) && helper.m_MenuHighlightAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1948,8 +1948,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -1958,13 +1958,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Stored in the MenuHighlightBefore slot, with the lock still held.
-                    obj2.m_MenuHighlightBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_MenuHighlightBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -1993,7 +1993,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // A helper registered under MenuHighlightAfter is not matched here,
                             // even for the same delegate.
-                            if (((helper.m_MenuHighlightBeforeDelegate != null) && helper.m_MenuHighlightBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_MenuHighlightBeforeDelegate != null) && helper.m_MenuHighlightBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -2028,8 +2028,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -2038,14 +2038,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // The handler is recorded after the cookie; the two always belong to the same
                     // sink.
-                    obj2.m_PrintAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_PrintAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -2074,7 +2074,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // If the PrintAfter slot matches, that helper is removed from the list
                             // before Unadvise runs.
-                            if (((helper.m_PrintAfterDelegate != null) && helper.m_PrintAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_PrintAfterDelegate != null) && helper.m_PrintAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -2108,8 +2108,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -2118,13 +2118,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Stored in the PrintBefore slot only.
-                    obj2.m_PrintBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_PrintBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -2153,7 +2153,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Removing a PrintBefore handler twice detaches one sink per call
                             // while equal sinks remain, and does nothing after that.
-                            if (((helper.m_PrintBeforeDelegate != null) && helper.m_PrintBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_PrintBeforeDelegate != null) && helper.m_PrintBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -2189,8 +2189,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -2199,13 +2199,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Set after Advise, so a listed helper always has both a cookie and a handler.
-                    obj2.m_ReportDataAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_ReportDataAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -2234,7 +2234,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Only ReportDataAfter slots are compared; helpers of other events are
                             // left attached.
-                            if (((helper.m_ReportDataAfterDelegate != null) && helper.m_ReportDataAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_ReportDataAfterDelegate != null) && helper.m_ReportDataAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -2268,8 +2268,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -2278,13 +2278,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Recorded in the ReportDataBefore slot of the new helper.
-                    obj2.m_ReportDataBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_ReportDataBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -2313,7 +2313,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // The first helper in subscription order with an equal
                             // ReportDataBefore delegate is detached.
-                            if (((helper.m_ReportDataBeforeDelegate != null) && helper.m_ReportDataBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_ReportDataBeforeDelegate != null) && helper.m_ReportDataBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -2349,8 +2349,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -2359,14 +2359,14 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Stored only after Advise succeeded, so no helper without a cookie reaches
                     // the list.
-                    obj2.m_ResizeAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_ResizeAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -2395,7 +2395,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // A null ResizeAfter slot means the helper belongs to another event
                             // and is skipped.
-                            if (((helper.m_ResizeAfterDelegate != null) && helper.m_ResizeAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_ResizeAfterDelegate != null) && helper.m_ResizeAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -2430,8 +2430,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -2440,13 +2440,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // The handler goes into the ResizeBefore slot of this helper.
-                    obj2.m_ResizeBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_ResizeBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -2475,7 +2475,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Delegate equality, not reference identity, decides which
                             // ResizeBefore helper is removed.
-                            if (((helper.m_ResizeBeforeDelegate != null) && helper.m_ResizeBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_ResizeBeforeDelegate != null) && helper.m_ResizeBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -2511,8 +2511,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -2521,13 +2521,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Recorded in the RightClickAfter slot after the cookie.
-                    obj2.m_RightClickAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_RightClickAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -2556,7 +2556,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // The remove stops at the first equal RightClickAfter handler;
                             // duplicates need further removes.
-                            if (((helper.m_RightClickAfterDelegate != null) && helper.m_RightClickAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_RightClickAfterDelegate != null) && helper.m_RightClickAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -2590,8 +2590,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -2600,13 +2600,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Stored in the RightClickBefore slot of the freshly advised helper.
-                    obj2.m_RightClickBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_RightClickBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -2635,7 +2635,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Helpers for other events are skipped because their RightClickBefore
                             // slot is null.
-                            if (((helper.m_RightClickBeforeDelegate != null) && helper.m_RightClickBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_RightClickBeforeDelegate != null) && helper.m_RightClickBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -2671,8 +2671,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -2681,13 +2681,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Set after Advise, with the helper appended afterwards in subscription order.
-                    obj2.m_UnloadAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_UnloadAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -2716,7 +2716,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Only UnloadAfter slots are compared; an unknown delegate leaves the
                             // list unchanged.
-                            if (((helper.m_UnloadAfterDelegate != null) && helper.m_UnloadAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_UnloadAfterDelegate != null) && helper.m_UnloadAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -2750,8 +2750,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -2760,13 +2760,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Recorded in the UnloadBefore slot only.
-                    obj2.m_UnloadBeforeDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_UnloadBeforeDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -2795,7 +2795,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // The first equal UnloadBefore helper is removed and unadvised, using
                             // its own cookie.
-                            if (((helper.m_UnloadBeforeDelegate != null) && helper.m_UnloadBeforeDelegate.Equals(value)) != false)
+                            if ((helper.m_UnloadBeforeDelegate != null) && helper.m_UnloadBeforeDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -2831,8 +2831,8 @@ namespace SAPbouiCOM
         {
             add
             {
-                _IEventFormEvents_SinkHelper obj2;
-                int num;
+                _IEventFormEvents_SinkHelper sinkHelper;
+                int cookie;
                 bool lockTaken = false;
                 try
                 {
@@ -2841,13 +2841,13 @@ namespace SAPbouiCOM
                     {
                         this.Init();
                     }
-                    obj2 = new _IEventFormEvents_SinkHelper();
-                    num = 0;
-                    this.m_ConnectionPoint.Advise(obj2, out num);
-                    obj2.m_dwCookie = num;
+                    sinkHelper = new _IEventFormEvents_SinkHelper();
+                    cookie = 0;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
                     // Stored after the cookie, on the helper that Advise already registered.
-                    obj2.m_VisibleAfterDelegate = value;
-                    this.m_aEventSinkHelpers.Add(obj2);
+                    sinkHelper.m_VisibleAfterDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -2876,7 +2876,7 @@ namespace SAPbouiCOM
                             _IEventFormEvents_SinkHelper helper = (_IEventFormEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Only VisibleAfter slots are compared, and the earliest equal one is
                             // detached.
-                            if (((helper.m_VisibleAfterDelegate != null) && helper.m_VisibleAfterDelegate.Equals(value)) != false)
+                            if ((helper.m_VisibleAfterDelegate != null) && helper.m_VisibleAfterDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -38,7 +38,7 @@ namespace SAPbouiCOM
 		/// Each add advises a new sink under the provider lock. Duplicate adds make duplicate
 		/// sinks.
 		/// </summary>
-		public void add_ClickBefore(_IFolderEvents_ClickBeforeEventHandler h)
+		public void add_ClickBefore(_IFolderEvents_ClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -50,7 +50,7 @@ namespace SAPbouiCOM
 				int dwCookie;
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_ClickBeforeDelegate = (h);
+				sinkHelper.m_ClickBeforeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -64,7 +64,7 @@ namespace SAPbouiCOM
 		/// Removes the first matching sink only. Capturing count before RemoveAt makes count == 1
 		/// mean the list is now empty, which triggers the release.
 		/// </summary>
-		public void remove_ClickBefore(_IFolderEvents_ClickBeforeEventHandler h)
+		public void remove_ClickBefore(_IFolderEvents_ClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -77,7 +77,7 @@ namespace SAPbouiCOM
 				for (int i = 0; i < count; i++) 
 				{
                     _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_ClickBeforeDelegate != null && sinkHelper.m_ClickBeforeDelegate.Equals(h)) 
+					if (sinkHelper.m_ClickBeforeDelegate != null && sinkHelper.m_ClickBeforeDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -98,7 +98,7 @@ namespace SAPbouiCOM
 			}
 		}
 	
-		public void add_ClickAfter(_IFolderEvents_ClickAfterEventHandler h)
+		public void add_ClickAfter(_IFolderEvents_ClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -110,7 +110,7 @@ namespace SAPbouiCOM
 				int dwCookie;
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_ClickAfterDelegate = (h);
+				sinkHelper.m_ClickAfterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -120,7 +120,7 @@ namespace SAPbouiCOM
 			}
 		}
 
-		public void remove_ClickAfter(_IFolderEvents_ClickAfterEventHandler h)
+		public void remove_ClickAfter(_IFolderEvents_ClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -133,7 +133,7 @@ namespace SAPbouiCOM
 				for (int i = 0; i < count; i++) 
 				{
                     _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_ClickAfterDelegate != null && sinkHelper.m_ClickAfterDelegate.Equals(h)) 
+					if (sinkHelper.m_ClickAfterDelegate != null && sinkHelper.m_ClickAfterDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -154,7 +154,7 @@ namespace SAPbouiCOM
 			}
 		}
 	
-		public void add_DoubleClickBefore(_IFolderEvents_DoubleClickBeforeEventHandler h)
+		public void add_DoubleClickBefore(_IFolderEvents_DoubleClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -166,7 +166,7 @@ namespace SAPbouiCOM
 				int dwCookie;
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_DoubleClickBeforeDelegate = (h);
+				sinkHelper.m_DoubleClickBeforeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -176,7 +176,7 @@ namespace SAPbouiCOM
 			}
 		}
 
-		public void remove_DoubleClickBefore(_IFolderEvents_DoubleClickBeforeEventHandler h)
+		public void remove_DoubleClickBefore(_IFolderEvents_DoubleClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -189,7 +189,7 @@ namespace SAPbouiCOM
 				for (int i = 0; i < count; i++) 
 				{
                     _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_DoubleClickBeforeDelegate != null && sinkHelper.m_DoubleClickBeforeDelegate.Equals(h)) 
+					if (sinkHelper.m_DoubleClickBeforeDelegate != null && sinkHelper.m_DoubleClickBeforeDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -210,7 +210,7 @@ namespace SAPbouiCOM
 			}
 		}
 	
-		public void add_DoubleClickAfter(_IFolderEvents_DoubleClickAfterEventHandler h)
+		public void add_DoubleClickAfter(_IFolderEvents_DoubleClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -222,7 +222,7 @@ namespace SAPbouiCOM
 				int dwCookie;
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_DoubleClickAfterDelegate = (h);
+				sinkHelper.m_DoubleClickAfterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -232,7 +232,7 @@ namespace SAPbouiCOM
 			}
 		}
 
-		public void remove_DoubleClickAfter(_IFolderEvents_DoubleClickAfterEventHandler h)
+		public void remove_DoubleClickAfter(_IFolderEvents_DoubleClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -245,7 +245,7 @@ namespace SAPbouiCOM
 				for (int i = 0; i < count; i++) 
 				{
                     _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_DoubleClickAfterDelegate != null && sinkHelper.m_DoubleClickAfterDelegate.Equals(h)) 
+					if (sinkHelper.m_DoubleClickAfterDelegate != null && sinkHelper.m_DoubleClickAfterDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -266,7 +266,7 @@ namespace SAPbouiCOM
 			}
 		}
 	
-		public void add_PressedBefore(_IFolderEvents_PressedBeforeEventHandler h)
+		public void add_PressedBefore(_IFolderEvents_PressedBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -278,7 +278,7 @@ namespace SAPbouiCOM
 				int dwCookie;
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_PressedBeforeDelegate = (h);
+				sinkHelper.m_PressedBeforeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -288,7 +288,7 @@ namespace SAPbouiCOM
 			}
 		}
 
-		public void remove_PressedBefore(_IFolderEvents_PressedBeforeEventHandler h)
+		public void remove_PressedBefore(_IFolderEvents_PressedBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -301,7 +301,7 @@ namespace SAPbouiCOM
 				for (int i = 0; i < count; i++) 
 				{
                     _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_PressedBeforeDelegate != null && sinkHelper.m_PressedBeforeDelegate.Equals(h)) 
+					if (sinkHelper.m_PressedBeforeDelegate != null && sinkHelper.m_PressedBeforeDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -322,7 +322,7 @@ namespace SAPbouiCOM
 			}
 		}
 	
-		public void add_PressedAfter(_IFolderEvents_PressedAfterEventHandler h)
+		public void add_PressedAfter(_IFolderEvents_PressedAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -334,7 +334,7 @@ namespace SAPbouiCOM
 				int dwCookie;
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_PressedAfterDelegate = (h);
+				sinkHelper.m_PressedAfterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -344,7 +344,7 @@ namespace SAPbouiCOM
 			}
 		}
 
-		public void remove_PressedAfter(_IFolderEvents_PressedAfterEventHandler h)
+		public void remove_PressedAfter(_IFolderEvents_PressedAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -357,7 +357,7 @@ namespace SAPbouiCOM
 				for (int i = 0; i < count; i++) 
 				{
                     _IFolderEvents_SinkHelper sinkHelper = (_IFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_PressedAfterDelegate != null && sinkHelper.m_PressedAfterDelegate.Equals(h)) 
+					if (sinkHelper.m_PressedAfterDelegate != null && sinkHelper.m_PressedAfterDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

@@ -44,7 +44,7 @@ namespace SAPbouiCOM
 		/// Called for each += on ClickBefore. Adding the same handler twice creates two sinks, and
 		/// it fires twice.
 		/// </summary>
-		public void add_ClickBefore(_ILinkedButtonEvents_ClickBeforeEventHandler h)
+		public void add_ClickBefore(_ILinkedButtonEvents_ClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -63,7 +63,7 @@ namespace SAPbouiCOM
 				// and the lock is still released by the finally block.
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_ClickBeforeDelegate = (h);
+				sinkHelper.m_ClickBeforeDelegate = handler;
 				// The sink is recorded only after its cookie is stored, so every listed sink can
 				// be unadvised.
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -76,11 +76,11 @@ namespace SAPbouiCOM
 		}
 
 		/// <summary>
-		/// Removes at most one subscription: the first sink whose ClickBefore delegate equals h.
+		/// Removes at most one subscription: the first sink whose ClickBefore delegate equals handler.
 		/// Delegate Equals compares target and method, so an equal but separately created delegate
 		/// also matches.
 		/// </summary>
-		public void remove_ClickBefore(_ILinkedButtonEvents_ClickBeforeEventHandler h)
+		public void remove_ClickBefore(_ILinkedButtonEvents_ClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -98,7 +98,7 @@ namespace SAPbouiCOM
 				{
                     _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
 					// Sinks advised for other events have a null field here and are skipped.
-					if (sinkHelper.m_ClickBeforeDelegate != null && sinkHelper.m_ClickBeforeDelegate.Equals(h)) 
+					if (sinkHelper.m_ClickBeforeDelegate != null && sinkHelper.m_ClickBeforeDelegate.Equals(handler)) 
 					{
 						// The list entry is removed before Unadvise. If Unadvise throws, the sink
 						// is no longer listed, but the connection point is kept.
@@ -130,7 +130,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as add_ClickBefore, storing into the ClickAfter field.
 		/// </summary>
-		public void add_ClickAfter(_ILinkedButtonEvents_ClickAfterEventHandler h)
+		public void add_ClickAfter(_ILinkedButtonEvents_ClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -142,7 +142,7 @@ namespace SAPbouiCOM
 				int dwCookie;
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_ClickAfterDelegate = (h);
+				sinkHelper.m_ClickAfterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -155,7 +155,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as remove_ClickBefore, matching on the ClickAfter field.
 		/// </summary>
-		public void remove_ClickAfter(_ILinkedButtonEvents_ClickAfterEventHandler h)
+		public void remove_ClickAfter(_ILinkedButtonEvents_ClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -168,7 +168,7 @@ namespace SAPbouiCOM
 				for (int i = 0; i < count; i++) 
 				{
                     _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_ClickAfterDelegate != null && sinkHelper.m_ClickAfterDelegate.Equals(h)) 
+					if (sinkHelper.m_ClickAfterDelegate != null && sinkHelper.m_ClickAfterDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -193,7 +193,7 @@ namespace SAPbouiCOM
 		/// Same pattern as add_ClickBefore. DoubleClickBefore handlers can veto through
 		/// BubbleEvent.
 		/// </summary>
-		public void add_DoubleClickBefore(_ILinkedButtonEvents_DoubleClickBeforeEventHandler h)
+		public void add_DoubleClickBefore(_ILinkedButtonEvents_DoubleClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -205,7 +205,7 @@ namespace SAPbouiCOM
 				int dwCookie;
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_DoubleClickBeforeDelegate = (h);
+				sinkHelper.m_DoubleClickBeforeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -218,7 +218,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as remove_ClickBefore, matching on the DoubleClickBefore field.
 		/// </summary>
-		public void remove_DoubleClickBefore(_ILinkedButtonEvents_DoubleClickBeforeEventHandler h)
+		public void remove_DoubleClickBefore(_ILinkedButtonEvents_DoubleClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -231,7 +231,7 @@ namespace SAPbouiCOM
 				for (int i = 0; i < count; i++) 
 				{
                     _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_DoubleClickBeforeDelegate != null && sinkHelper.m_DoubleClickBeforeDelegate.Equals(h)) 
+					if (sinkHelper.m_DoubleClickBeforeDelegate != null && sinkHelper.m_DoubleClickBeforeDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -252,7 +252,7 @@ namespace SAPbouiCOM
 			}
 		}
 	
-		public void add_DoubleClickAfter(_ILinkedButtonEvents_DoubleClickAfterEventHandler h)
+		public void add_DoubleClickAfter(_ILinkedButtonEvents_DoubleClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -264,7 +264,7 @@ namespace SAPbouiCOM
 				int dwCookie;
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_DoubleClickAfterDelegate = (h);
+				sinkHelper.m_DoubleClickAfterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -274,7 +274,7 @@ namespace SAPbouiCOM
 			}
 		}
 
-		public void remove_DoubleClickAfter(_ILinkedButtonEvents_DoubleClickAfterEventHandler h)
+		public void remove_DoubleClickAfter(_ILinkedButtonEvents_DoubleClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -287,7 +287,7 @@ namespace SAPbouiCOM
 				for (int i = 0; i < count; i++) 
 				{
                     _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_DoubleClickAfterDelegate != null && sinkHelper.m_DoubleClickAfterDelegate.Equals(h)) 
+					if (sinkHelper.m_DoubleClickAfterDelegate != null && sinkHelper.m_DoubleClickAfterDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -311,7 +311,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as add_ClickBefore. PressedBefore handlers can veto through BubbleEvent.
 		/// </summary>
-		public void add_PressedBefore(_ILinkedButtonEvents_PressedBeforeEventHandler h)
+		public void add_PressedBefore(_ILinkedButtonEvents_PressedBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -323,7 +323,7 @@ namespace SAPbouiCOM
 				int dwCookie;
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_PressedBeforeDelegate = (h);
+				sinkHelper.m_PressedBeforeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -336,7 +336,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as remove_ClickBefore, matching on the PressedBefore field.
 		/// </summary>
-		public void remove_PressedBefore(_ILinkedButtonEvents_PressedBeforeEventHandler h)
+		public void remove_PressedBefore(_ILinkedButtonEvents_PressedBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -349,7 +349,7 @@ namespace SAPbouiCOM
 				for (int i = 0; i < count; i++) 
 				{
                     _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_PressedBeforeDelegate != null && sinkHelper.m_PressedBeforeDelegate.Equals(h)) 
+					if (sinkHelper.m_PressedBeforeDelegate != null && sinkHelper.m_PressedBeforeDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -370,7 +370,7 @@ namespace SAPbouiCOM
 			}
 		}
 	
-		public void add_PressedAfter(_ILinkedButtonEvents_PressedAfterEventHandler h)
+		public void add_PressedAfter(_ILinkedButtonEvents_PressedAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -382,7 +382,7 @@ namespace SAPbouiCOM
 				int dwCookie;
 				m_ConnectionPoint.Advise(sinkHelper,out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_PressedAfterDelegate = (h);
+				sinkHelper.m_PressedAfterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -392,7 +392,7 @@ namespace SAPbouiCOM
 			}
 		}
 
-		public void remove_PressedAfter(_ILinkedButtonEvents_PressedAfterEventHandler h)
+		public void remove_PressedAfter(_ILinkedButtonEvents_PressedAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -405,7 +405,7 @@ namespace SAPbouiCOM
 				for (int i = 0; i < count; i++) 
 				{
                     _ILinkedButtonEvents_SinkHelper sinkHelper = (_ILinkedButtonEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_PressedAfterDelegate != null && sinkHelper.m_PressedAfterDelegate.Equals(h)) 
+					if (sinkHelper.m_PressedAfterDelegate != null && sinkHelper.m_PressedAfterDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

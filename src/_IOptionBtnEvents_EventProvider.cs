@@ -113,7 +113,7 @@ namespace SAPbouiCOM
 							// Delegate equality compares target and method, so a new delegate made
 							// from the same method and instance still matches. Sinks created by
 							// other add_ methods have this field null and are skipped.
-							if (sinkHelper.m_ClickBeforeDelegate != null && sinkHelper.m_ClickBeforeDelegate.Equals(EventSink) == true)
+							if (sinkHelper.m_ClickBeforeDelegate != null && sinkHelper.m_ClickBeforeDelegate.Equals(EventSink))
 							{
 								// The sink leaves the list before Unadvise runs. If Unadvise
 								// throws, the sink is already no longer tracked, but the
@@ -197,7 +197,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_ClickAfterDelegate != null && sinkHelper.m_ClickAfterDelegate.Equals(EventSink) == true)
+							if (sinkHelper.m_ClickAfterDelegate != null && sinkHelper.m_ClickAfterDelegate.Equals(EventSink))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -273,7 +273,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoubleClickBeforeDelegate != null && sinkHelper.m_DoubleClickBeforeDelegate.Equals(EventSink) == true)
+							if (sinkHelper.m_DoubleClickBeforeDelegate != null && sinkHelper.m_DoubleClickBeforeDelegate.Equals(EventSink))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -349,7 +349,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoubleClickAfterDelegate != null && sinkHelper.m_DoubleClickAfterDelegate.Equals(EventSink) == true)
+							if (sinkHelper.m_DoubleClickAfterDelegate != null && sinkHelper.m_DoubleClickAfterDelegate.Equals(EventSink))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -425,7 +425,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_PressedBeforeDelegate != null && sinkHelper.m_PressedBeforeDelegate.Equals(EventSink) == true)
+							if (sinkHelper.m_PressedBeforeDelegate != null && sinkHelper.m_PressedBeforeDelegate.Equals(EventSink))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -501,7 +501,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_PressedAfterDelegate != null && sinkHelper.m_PressedAfterDelegate.Equals(EventSink) == true)
+							if (sinkHelper.m_PressedAfterDelegate != null && sinkHelper.m_PressedAfterDelegate.Equals(EventSink))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -577,7 +577,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_KeyDownBeforeDelegate != null && sinkHelper.m_KeyDownBeforeDelegate.Equals(EventSink) == true)
+							if (sinkHelper.m_KeyDownBeforeDelegate != null && sinkHelper.m_KeyDownBeforeDelegate.Equals(EventSink))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -653,7 +653,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_KeyDownAfterDelegate != null && sinkHelper.m_KeyDownAfterDelegate.Equals(EventSink) == true)
+							if (sinkHelper.m_KeyDownAfterDelegate != null && sinkHelper.m_KeyDownAfterDelegate.Equals(EventSink))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

@@ -49,13 +49,13 @@ namespace SAPbouiCOM
 		{
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
 			int cookie;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
 				// The lock-taken flag becomes true only once Enter succeeds, so the finally block
 				// never exits a monitor it does not hold. Locking this serializes every add and
 				// remove on the provider.
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				// The connection point is looked up lazily, on the first add and again after the
 				// last remove has released it.
 				if (m_ConnectionPoint == null)
@@ -76,7 +76,7 @@ namespace SAPbouiCOM
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
@@ -88,19 +88,19 @@ namespace SAPbouiCOM
 		/// </summary>
 		public void remove_ClickBefore(SAPbouiCOM._IStaticTextEvents_ClickBeforeEventHandler eventHandler)
 		{
-			int nEventSinkCookie, nEventSinkHelperIndex;
+			int count, nEventSinkHelperIndex;
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				// The list is null before the first add and after the last remove, so removing a
 				// handler then does nothing.
 				if (m_aEventSinkHelpers != null)
                 {
-					nEventSinkCookie = m_aEventSinkHelpers.Count;
+					count = m_aEventSinkHelpers.Count;
 					nEventSinkHelperIndex = 0;
-					if(0 < nEventSinkCookie)
+					if(0 < count)
                     {
 						// Runs only on a non-empty list. A handler that was never added walks the
 						// whole list and changes nothing.
@@ -111,18 +111,18 @@ namespace SAPbouiCOM
 							// from the same method on the same object matches. Only the first
 							// matching helper is removed, so a handler added twice needs two
 							// removes.
-							if(eventSinkHelper.m_ClickBeforeDelegate != null && ((eventSinkHelper.m_ClickBeforeDelegate.Equals(eventHandler)) ? 1:0) != 0)
+							if(eventSinkHelper.m_ClickBeforeDelegate != null && eventSinkHelper.m_ClickBeforeDelegate.Equals(eventHandler))
                             {
 								m_aEventSinkHelpers.RemoveAt(nEventSinkHelperIndex);
 								// Each helper was advised with its own cookie, so this stops calls
 								// into this helper only and leaves other handlers connected.
 								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-								// nEventSinkCookie holds the count taken before RemoveAt, so a
+								// count holds the count taken before RemoveAt, so a
 								// value of 1 means the helper just removed was the last one. Only
 								// then is the connection point released and both fields set to
 								// null. The next add sees the null connection point and runs Init
 								// again to get a fresh one.
-								if (nEventSinkCookie <= 1)
+								if (count <= 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -132,13 +132,13 @@ namespace SAPbouiCOM
                             }
 							nEventSinkHelperIndex++;
                         }
-						while (nEventSinkHelperIndex < nEventSinkCookie);
+						while (nEventSinkHelperIndex < count);
                     }
                 }
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
@@ -151,10 +151,10 @@ namespace SAPbouiCOM
 		{
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
 			int cookie;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
                 {
 					Init();
@@ -168,7 +168,7 @@ namespace SAPbouiCOM
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
@@ -179,26 +179,26 @@ namespace SAPbouiCOM
 		/// </summary>
 		public void remove_ClickAfter(SAPbouiCOM._IStaticTextEvents_ClickAfterEventHandler eventHandler)
 		{
-			int nEventSinkCookie, nEventSinkHelperIndex;
+			int count, nEventSinkHelperIndex;
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
                 {
-					nEventSinkCookie = m_aEventSinkHelpers.Count;
+					count = m_aEventSinkHelpers.Count;
 					nEventSinkHelperIndex = 0;
-					if(0 < nEventSinkCookie)
+					if(0 < count)
                     {
 						do
                         {
 							eventSinkHelper = (SAPbouiCOM._IStaticTextEvents_SinkHelper)m_aEventSinkHelpers[nEventSinkHelperIndex];
-							if(eventSinkHelper.m_ClickAfterDelegate != null && ((eventSinkHelper.m_ClickAfterDelegate.Equals(eventHandler)) ? 1:0) != 0)
+							if(eventSinkHelper.m_ClickAfterDelegate != null && eventSinkHelper.m_ClickAfterDelegate.Equals(eventHandler))
                             {
 								m_aEventSinkHelpers.RemoveAt(nEventSinkHelperIndex);
 								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-								if (nEventSinkCookie <= 1)
+								if (count <= 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -208,13 +208,13 @@ namespace SAPbouiCOM
                             }
 							nEventSinkHelperIndex++;
                         }
-						while (nEventSinkHelperIndex < nEventSinkCookie);
+						while (nEventSinkHelperIndex < count);
                     }
                 }
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
@@ -227,10 +227,10 @@ namespace SAPbouiCOM
 		{
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
 			int cookie;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
                 {
 					Init();
@@ -244,7 +244,7 @@ namespace SAPbouiCOM
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
@@ -255,26 +255,26 @@ namespace SAPbouiCOM
 		/// </summary>
 		public void remove_DoubleClickBefore(SAPbouiCOM._IStaticTextEvents_DoubleClickBeforeEventHandler eventHandler)
 		{
-			int nEventSinkCookie, nEventSinkHelperIndex;
+			int count, nEventSinkHelperIndex;
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
                 {
-					nEventSinkCookie = m_aEventSinkHelpers.Count;
+					count = m_aEventSinkHelpers.Count;
 					nEventSinkHelperIndex = 0;
-					if(0 < nEventSinkCookie)
+					if(0 < count)
                     {
 						do
                         {
 							eventSinkHelper = (SAPbouiCOM._IStaticTextEvents_SinkHelper)m_aEventSinkHelpers[nEventSinkHelperIndex];
-							if(eventSinkHelper.m_DoubleClickBeforeDelegate != null && ((eventSinkHelper.m_DoubleClickBeforeDelegate.Equals(eventHandler)) ? 1:0) != 0)
+							if(eventSinkHelper.m_DoubleClickBeforeDelegate != null && eventSinkHelper.m_DoubleClickBeforeDelegate.Equals(eventHandler))
                             {
 								m_aEventSinkHelpers.RemoveAt(nEventSinkHelperIndex);
 								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-								if (nEventSinkCookie <= 1)
+								if (count <= 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -284,13 +284,13 @@ namespace SAPbouiCOM
                             }
 							nEventSinkHelperIndex++;
                         }
-						while (nEventSinkHelperIndex < nEventSinkCookie);
+						while (nEventSinkHelperIndex < count);
                     }
                 }
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
@@ -303,10 +303,10 @@ namespace SAPbouiCOM
 		{
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
 			int cookie;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
                 {
 					Init();
@@ -320,7 +320,7 @@ namespace SAPbouiCOM
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
@@ -331,26 +331,26 @@ namespace SAPbouiCOM
 		/// </summary>
 		public void remove_DoubleClickAfter(SAPbouiCOM._IStaticTextEvents_DoubleClickAfterEventHandler eventHandler)
 		{
-			int nEventSinkCookie, nEventSinkHelperIndex;
+			int count, nEventSinkHelperIndex;
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
                 {
-					nEventSinkCookie = m_aEventSinkHelpers.Count;
+					count = m_aEventSinkHelpers.Count;
 					nEventSinkHelperIndex = 0;
-					if(0 < nEventSinkCookie)
+					if(0 < count)
                     {
 						do
                         {
 							eventSinkHelper = (SAPbouiCOM._IStaticTextEvents_SinkHelper)m_aEventSinkHelpers[nEventSinkHelperIndex];
-							if(eventSinkHelper.m_DoubleClickAfterDelegate != null && ((eventSinkHelper.m_DoubleClickAfterDelegate.Equals(eventHandler)) ? 1:0) != 0)
+							if(eventSinkHelper.m_DoubleClickAfterDelegate != null && eventSinkHelper.m_DoubleClickAfterDelegate.Equals(eventHandler))
                             {
 								m_aEventSinkHelpers.RemoveAt(nEventSinkHelperIndex);
 								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-								if (nEventSinkCookie <= 1)
+								if (count <= 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -360,13 +360,13 @@ namespace SAPbouiCOM
                             }
 							nEventSinkHelperIndex++;
                         }
-						while (nEventSinkHelperIndex < nEventSinkCookie);
+						while (nEventSinkHelperIndex < count);
                     }
                 }
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
@@ -379,10 +379,10 @@ namespace SAPbouiCOM
 		{
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
 			int cookie;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
                 {
 					Init();
@@ -396,7 +396,7 @@ namespace SAPbouiCOM
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
@@ -407,26 +407,26 @@ namespace SAPbouiCOM
 		/// </summary>
 		public void remove_PressedBefore(SAPbouiCOM._IStaticTextEvents_PressedBeforeEventHandler eventHandler)
 		{
-			int nEventSinkCookie, nEventSinkHelperIndex;
+			int count, nEventSinkHelperIndex;
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
                 {
-					nEventSinkCookie = m_aEventSinkHelpers.Count;
+					count = m_aEventSinkHelpers.Count;
 					nEventSinkHelperIndex = 0;
-					if(0 < nEventSinkCookie)
+					if(0 < count)
                     {
 						do
                         {
 							eventSinkHelper = (SAPbouiCOM._IStaticTextEvents_SinkHelper)m_aEventSinkHelpers[nEventSinkHelperIndex];
-							if(eventSinkHelper.m_PressedBeforeDelegate != null && ((eventSinkHelper.m_PressedBeforeDelegate.Equals(eventHandler)) ? 1:0) != 0)
+							if(eventSinkHelper.m_PressedBeforeDelegate != null && eventSinkHelper.m_PressedBeforeDelegate.Equals(eventHandler))
                             {
 								m_aEventSinkHelpers.RemoveAt(nEventSinkHelperIndex);
 								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-								if (nEventSinkCookie <= 1)
+								if (count <= 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -436,13 +436,13 @@ namespace SAPbouiCOM
                             }
 							nEventSinkHelperIndex++;
                         }
-						while (nEventSinkHelperIndex < nEventSinkCookie);
+						while (nEventSinkHelperIndex < count);
                     }
                 }
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
@@ -455,10 +455,10 @@ namespace SAPbouiCOM
 		{
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
 			int cookie;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
                 {
 					Init();
@@ -472,7 +472,7 @@ namespace SAPbouiCOM
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
@@ -483,26 +483,26 @@ namespace SAPbouiCOM
 		/// </summary>
 		public void remove_PressedAfter(SAPbouiCOM._IStaticTextEvents_PressedAfterEventHandler eventHandler)
 		{
-			int nEventSinkCookie, nEventSinkHelperIndex;
+			int count, nEventSinkHelperIndex;
 			SAPbouiCOM._IStaticTextEvents_SinkHelper eventSinkHelper;
-			bool bMultiCast = false;
+			bool lockTaken = false;
 			try
 			{
-				System.Threading.Monitor.Enter(this, ref bMultiCast);
+				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
                 {
-					nEventSinkCookie = m_aEventSinkHelpers.Count;
+					count = m_aEventSinkHelpers.Count;
 					nEventSinkHelperIndex = 0;
-					if(0 < nEventSinkCookie)
+					if(0 < count)
                     {
 						do
                         {
 							eventSinkHelper = (SAPbouiCOM._IStaticTextEvents_SinkHelper)m_aEventSinkHelpers[nEventSinkHelperIndex];
-							if(eventSinkHelper.m_PressedAfterDelegate != null && ((eventSinkHelper.m_PressedAfterDelegate.Equals(eventHandler)) ? 1:0) != 0)
+							if(eventSinkHelper.m_PressedAfterDelegate != null && eventSinkHelper.m_PressedAfterDelegate.Equals(eventHandler))
                             {
 								m_aEventSinkHelpers.RemoveAt(nEventSinkHelperIndex);
 								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-								if (nEventSinkCookie <= 1)
+								if (count <= 1)
 								{
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -512,13 +512,13 @@ namespace SAPbouiCOM
                             }
 							nEventSinkHelperIndex++;
                         }
-						while (nEventSinkHelperIndex < nEventSinkCookie);
+						while (nEventSinkHelperIndex < count);
                     }
                 }
 			}
 			finally
 			{
-				if (bMultiCast)
+				if (lockTaken)
 				{
 					System.Threading.Monitor.Exit(this);
 				}
