@@ -26,57 +26,57 @@ namespace SAPbouiCOM
   /// </summary>
   public int m_dwCookie;
 
-  public void ClickBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent)
+  public void ClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
   {
-   if (null != m_ClickBeforeDelegate) m_ClickBeforeDelegate(ContextMenuInfo_, pVal, out BubbleEvent);
+   if (null != m_ClickBeforeDelegate) m_ClickBeforeDelegate(FormUID, pVal, out BubbleEvent);
   }
 
-  public void ClickAfter(object ContextMenuInfo_, SBOItemEventArg pVal)
+  public void ClickAfter(object FormUID, SBOItemEventArg pVal)
   {
-   if (null != m_ClickAfterDelegate) m_ClickAfterDelegate(ContextMenuInfo_, pVal);
+   if (null != m_ClickAfterDelegate) m_ClickAfterDelegate(FormUID, pVal);
   }
 
-  public void DoubleClickBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent)
+  public void DoubleClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
   {
-   if (null != m_DoubleClickBeforeDelegate) m_DoubleClickBeforeDelegate(ContextMenuInfo_, pVal, out BubbleEvent);
+   if (null != m_DoubleClickBeforeDelegate) m_DoubleClickBeforeDelegate(FormUID, pVal, out BubbleEvent);
   }
 
-  public void DoubleClickAfter(object ContextMenuInfo_, SBOItemEventArg pVal)
+  public void DoubleClickAfter(object FormUID, SBOItemEventArg pVal)
   {
-   if (null != m_DoubleClickAfterDelegate) m_DoubleClickAfterDelegate(ContextMenuInfo_, pVal);
+   if (null != m_DoubleClickAfterDelegate) m_DoubleClickAfterDelegate(FormUID, pVal);
   }
 
-  public void PressedBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent)
+  public void PressedBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
   {
-   if (null != m_PressedBeforeDelegate) m_PressedBeforeDelegate(ContextMenuInfo_, pVal, out BubbleEvent);
+   if (null != m_PressedBeforeDelegate) m_PressedBeforeDelegate(FormUID, pVal, out BubbleEvent);
   }
 
-  public void PressedAfter(object ContextMenuInfo_, SBOItemEventArg pVal)
+  public void PressedAfter(object FormUID, SBOItemEventArg pVal)
   {
-   if (null != m_PressedAfterDelegate) m_PressedAfterDelegate(ContextMenuInfo_, pVal);
+   if (null != m_PressedAfterDelegate) m_PressedAfterDelegate(FormUID, pVal);
   }
 
-  public void KeyDownBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent)
+  public void KeyDownBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
   {
-   if (null != m_KeyDownBeforeDelegate) m_KeyDownBeforeDelegate(ContextMenuInfo_, pVal, out BubbleEvent);
+   if (null != m_KeyDownBeforeDelegate) m_KeyDownBeforeDelegate(FormUID, pVal, out BubbleEvent);
   }
 
-  public void KeyDownAfter(object ContextMenuInfo_, SBOItemEventArg pVal)
+  public void KeyDownAfter(object FormUID, SBOItemEventArg pVal)
   {
-   if (null != m_KeyDownAfterDelegate) m_KeyDownAfterDelegate(ContextMenuInfo_, pVal);
+   if (null != m_KeyDownAfterDelegate) m_KeyDownAfterDelegate(FormUID, pVal);
   }
 
   /// <summary>
   /// The handler must assign BubbleEvent, because it is passed on as out.
   /// </summary>
-  public void ComboSelectBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent)
+  public void ComboSelectBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
   {
-   if (null != m_ComboSelectBeforeDelegate) m_ComboSelectBeforeDelegate(ContextMenuInfo_, pVal, out BubbleEvent);
+   if (null != m_ComboSelectBeforeDelegate) m_ComboSelectBeforeDelegate(FormUID, pVal, out BubbleEvent);
   }
 
-  public void ComboSelectAfter(object ContextMenuInfo_, SBOItemEventArg pVal)
+  public void ComboSelectAfter(object FormUID, SBOItemEventArg pVal)
   {
-   if (null != m_ComboSelectAfterDelegate) m_ComboSelectAfterDelegate(ContextMenuInfo_, pVal);
+   if (null != m_ComboSelectAfterDelegate) m_ComboSelectAfterDelegate(FormUID, pVal);
   }
 
   internal _IButtonComboEvents_SinkHelper()

@@ -12,34 +12,34 @@ namespace SAPbouiCOM
     public interface _IButtonEvents
     {
         [DispId(1)]
-        void ClickBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent);
+        void ClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(2)]
-        void ClickAfter(object ContextMenuInfo_, SBOItemEventArg pVal);
+        void ClickAfter(object FormUID, SBOItemEventArg pVal);
 
         [DispId(3)]
-        void DoubleClickBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent);
+        void DoubleClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(4)]
-        void DoubleClickAfter(object ContextMenuInfo_, SBOItemEventArg pVal);
+        void DoubleClickAfter(object FormUID, SBOItemEventArg pVal);
 
         [DispId(5)]
-        void PressedBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent);
+        void PressedBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(6)]
-        void PressedAfter(object ContextMenuInfo_, SBOItemEventArg pVal);
+        void PressedAfter(object FormUID, SBOItemEventArg pVal);
 
         [DispId(7)]
-        void KeyDownBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent);
+        void KeyDownBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(8)]
-        void KeyDownAfter(object ContextMenuInfo_, SBOItemEventArg pVal);
+        void KeyDownAfter(object FormUID, SBOItemEventArg pVal);
 
         [DispId(9)]
-        void ChooseFromListBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent);
+        void ChooseFromListBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(10)]
-        void ChooseFromListAfter(object ContextMenuInfo_, SBOItemEventArg pVal);
+        void ChooseFromListAfter(object FormUID, SBOItemEventArg pVal);
     }
 
     /// <summary>
@@ -62,14 +62,14 @@ namespace SAPbouiCOM
     }
 
     // One delegate per event, with the signature its sink calls it with.
-    public delegate void _IButtonEvents_ClickBeforeEventHandler(object ContextMenuInfo_, SBOItemEventArg pVal, out bool BubbleEvent);
-    public delegate void _IButtonEvents_ClickAfterEventHandler(object ContextMenuInfo_, SBOItemEventArg pVal);
-    public delegate void _IButtonEvents_DoubleClickBeforeEventHandler(object ContextMenuInfo_, SBOItemEventArg pVal, out bool BubbleEvent);
-    public delegate void _IButtonEvents_DoubleClickAfterEventHandler(object ContextMenuInfo_, SBOItemEventArg pVal);
-    public delegate void _IButtonEvents_PressedBeforeEventHandler(object ContextMenuInfo_, SBOItemEventArg pVal, out bool BubbleEvent);
-    public delegate void _IButtonEvents_PressedAfterEventHandler(object ContextMenuInfo_, SBOItemEventArg pVal);
-    public delegate void _IButtonEvents_KeyDownBeforeEventHandler(object ContextMenuInfo_, SBOItemEventArg pVal, out bool BubbleEvent);
-    public delegate void _IButtonEvents_KeyDownAfterEventHandler(object ContextMenuInfo_, SBOItemEventArg pVal);
-    public delegate void _IButtonEvents_ChooseFromListBeforeEventHandler(object ContextMenuInfo_, SBOItemEventArg pVal, out bool BubbleEvent);
-    public delegate void _IButtonEvents_ChooseFromListAfterEventHandler(object ContextMenuInfo_, SBOItemEventArg pVal);
+    public delegate void _IButtonEvents_ClickBeforeEventHandler(object FormUID, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _IButtonEvents_ClickAfterEventHandler(object FormUID, SBOItemEventArg pVal);
+    public delegate void _IButtonEvents_DoubleClickBeforeEventHandler(object FormUID, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _IButtonEvents_DoubleClickAfterEventHandler(object FormUID, SBOItemEventArg pVal);
+    public delegate void _IButtonEvents_PressedBeforeEventHandler(object FormUID, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _IButtonEvents_PressedAfterEventHandler(object FormUID, SBOItemEventArg pVal);
+    public delegate void _IButtonEvents_KeyDownBeforeEventHandler(object FormUID, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _IButtonEvents_KeyDownAfterEventHandler(object FormUID, SBOItemEventArg pVal);
+    public delegate void _IButtonEvents_ChooseFromListBeforeEventHandler(object FormUID, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _IButtonEvents_ChooseFromListAfterEventHandler(object FormUID, SBOItemEventArg pVal);
 }

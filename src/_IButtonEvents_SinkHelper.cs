@@ -30,57 +30,57 @@ namespace SAPbouiCOM
   /// The host's BubbleEvent is passed to the handler as out, so the handler must assign it, and it
   /// never sees the value the host passed in. With no handler the host's value is left unchanged.
   /// </summary>
-  public void ClickBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent)
+  public void ClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
   {
-   if (null != m_ClickBeforeDelegate) m_ClickBeforeDelegate(ContextMenuInfo_, pVal, out BubbleEvent);
+   if (null != m_ClickBeforeDelegate) m_ClickBeforeDelegate(FormUID, pVal, out BubbleEvent);
   }
 
   /// <summary>
   /// After-events have no BubbleEvent, so the handler cannot change how the host goes on.
   /// </summary>
-  public void ClickAfter(object ContextMenuInfo_, SBOItemEventArg pVal)
+  public void ClickAfter(object FormUID, SBOItemEventArg pVal)
   {
-   if (null != m_ClickAfterDelegate) m_ClickAfterDelegate(ContextMenuInfo_, pVal);
+   if (null != m_ClickAfterDelegate) m_ClickAfterDelegate(FormUID, pVal);
   }
 
-  public void DoubleClickBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent)
+  public void DoubleClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
   {
-   if (null != m_DoubleClickBeforeDelegate) m_DoubleClickBeforeDelegate(ContextMenuInfo_, pVal, out BubbleEvent);
+   if (null != m_DoubleClickBeforeDelegate) m_DoubleClickBeforeDelegate(FormUID, pVal, out BubbleEvent);
   }
 
-  public void DoubleClickAfter(object ContextMenuInfo_, SBOItemEventArg pVal)
+  public void DoubleClickAfter(object FormUID, SBOItemEventArg pVal)
   {
-   if (null != m_DoubleClickAfterDelegate) m_DoubleClickAfterDelegate(ContextMenuInfo_, pVal);
+   if (null != m_DoubleClickAfterDelegate) m_DoubleClickAfterDelegate(FormUID, pVal);
   }
 
-  public void PressedBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent)
+  public void PressedBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
   {
-   if (null != m_PressedBeforeDelegate) m_PressedBeforeDelegate(ContextMenuInfo_, pVal, out BubbleEvent);
+   if (null != m_PressedBeforeDelegate) m_PressedBeforeDelegate(FormUID, pVal, out BubbleEvent);
   }
 
-  public void PressedAfter(object ContextMenuInfo_, SBOItemEventArg pVal)
+  public void PressedAfter(object FormUID, SBOItemEventArg pVal)
   {
-   if (null != m_PressedAfterDelegate) m_PressedAfterDelegate(ContextMenuInfo_, pVal);
+   if (null != m_PressedAfterDelegate) m_PressedAfterDelegate(FormUID, pVal);
   }
 
-  public void KeyDownBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent)
+  public void KeyDownBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
   {
-   if (null != m_KeyDownBeforeDelegate) m_KeyDownBeforeDelegate(ContextMenuInfo_, pVal, out BubbleEvent);
+   if (null != m_KeyDownBeforeDelegate) m_KeyDownBeforeDelegate(FormUID, pVal, out BubbleEvent);
   }
 
-  public void KeyDownAfter(object ContextMenuInfo_, SBOItemEventArg pVal)
+  public void KeyDownAfter(object FormUID, SBOItemEventArg pVal)
   {
-   if (null != m_KeyDownAfterDelegate) m_KeyDownAfterDelegate(ContextMenuInfo_, pVal);
+   if (null != m_KeyDownAfterDelegate) m_KeyDownAfterDelegate(FormUID, pVal);
   }
 
-  public void ChooseFromListBefore(object ContextMenuInfo_, SBOItemEventArg pVal, ref bool BubbleEvent)
+  public void ChooseFromListBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
   {
-   if (null != m_ChooseFromListBeforeDelegate) m_ChooseFromListBeforeDelegate(ContextMenuInfo_, pVal, out BubbleEvent);
+   if (null != m_ChooseFromListBeforeDelegate) m_ChooseFromListBeforeDelegate(FormUID, pVal, out BubbleEvent);
   }
 
-  public void ChooseFromListAfter(object ContextMenuInfo_, SBOItemEventArg pVal)
+  public void ChooseFromListAfter(object FormUID, SBOItemEventArg pVal)
   {
-   if (null != m_ChooseFromListAfterDelegate) m_ChooseFromListAfterDelegate(ContextMenuInfo_, pVal);
+   if (null != m_ChooseFromListAfterDelegate) m_ChooseFromListAfterDelegate(FormUID, pVal);
   }
 
   /// <summary>

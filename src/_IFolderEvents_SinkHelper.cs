@@ -28,40 +28,40 @@ namespace SAPbouiCOM
 		/// BubbleEvent is bound to the handler's out parameter, so the handler's assignment is
 		/// returned to the COM caller, and false vetoes the action.
 		/// </summary>
-		public void ClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		public void ClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
 		{
 			if (m_ClickBeforeDelegate != null)
-				m_ClickBeforeDelegate(pVal, eventArg,out BubbleEvent);
+				m_ClickBeforeDelegate(FormUID, pVal,out BubbleEvent);
 		}
 
-		public void ClickAfter(object pVal, SBOItemEventArg eventArg)
+		public void ClickAfter(object FormUID, SBOItemEventArg pVal)
 		{
 			if (m_ClickAfterDelegate != null)
-				m_ClickAfterDelegate(pVal, eventArg);
+				m_ClickAfterDelegate(FormUID, pVal);
 		}
 
-		public void DoubleClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		public void DoubleClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
 		{
 			if (m_DoubleClickBeforeDelegate != null)
-				m_DoubleClickBeforeDelegate(pVal, eventArg,out BubbleEvent);
+				m_DoubleClickBeforeDelegate(FormUID, pVal,out BubbleEvent);
 		}
 
-		public void DoubleClickAfter(object pVal, SBOItemEventArg eventArg)
+		public void DoubleClickAfter(object FormUID, SBOItemEventArg pVal)
 		{
 			if (m_DoubleClickAfterDelegate != null)
-				m_DoubleClickAfterDelegate(pVal, eventArg);
+				m_DoubleClickAfterDelegate(FormUID, pVal);
 		}
 
-		public void PressedBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		public void PressedBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
 		{
 			if (m_PressedBeforeDelegate != null)
-				m_PressedBeforeDelegate(pVal, eventArg,out BubbleEvent);
+				m_PressedBeforeDelegate(FormUID, pVal,out BubbleEvent);
 		}
 
-		public void PressedAfter(object pVal, SBOItemEventArg eventArg)
+		public void PressedAfter(object FormUID, SBOItemEventArg pVal)
 		{
 			if (m_PressedAfterDelegate != null)
-				m_PressedAfterDelegate(pVal, eventArg);
+				m_PressedAfterDelegate(FormUID, pVal);
 		}
 
 	

@@ -12,22 +12,22 @@ namespace SAPbouiCOM
     public interface _ILinkedButtonEvents
     {
         [DispId(1)]
-        void ClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent);
+        void ClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(2)]
-        void ClickAfter(object pVal, SBOItemEventArg eventArg);
+        void ClickAfter(object FormUID, SBOItemEventArg pVal);
 
         [DispId(3)]
-        void DoubleClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent);
+        void DoubleClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(4)]
-        void DoubleClickAfter(object pVal, SBOItemEventArg eventArg);
+        void DoubleClickAfter(object FormUID, SBOItemEventArg pVal);
 
         [DispId(5)]
-        void PressedBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent);
+        void PressedBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(6)]
-        void PressedAfter(object pVal, SBOItemEventArg eventArg);
+        void PressedAfter(object FormUID, SBOItemEventArg pVal);
     }
 
     /// <summary>
@@ -46,10 +46,10 @@ namespace SAPbouiCOM
     }
 
     // One delegate per event, with the signature its sink calls it with.
-    public delegate void _ILinkedButtonEvents_ClickBeforeEventHandler(object pVal, SBOItemEventArg eventArg, out bool BubbleEvent);
-    public delegate void _ILinkedButtonEvents_ClickAfterEventHandler(object pVal, SBOItemEventArg eventArg);
-    public delegate void _ILinkedButtonEvents_DoubleClickBeforeEventHandler(object pVal, SBOItemEventArg eventArg, out bool BubbleEvent);
-    public delegate void _ILinkedButtonEvents_DoubleClickAfterEventHandler(object pVal, SBOItemEventArg eventArg);
-    public delegate void _ILinkedButtonEvents_PressedBeforeEventHandler(object pVal, SBOItemEventArg eventArg, out bool BubbleEvent);
-    public delegate void _ILinkedButtonEvents_PressedAfterEventHandler(object pVal, SBOItemEventArg eventArg);
+    public delegate void _ILinkedButtonEvents_ClickBeforeEventHandler(object FormUID, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _ILinkedButtonEvents_ClickAfterEventHandler(object FormUID, SBOItemEventArg pVal);
+    public delegate void _ILinkedButtonEvents_DoubleClickBeforeEventHandler(object FormUID, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _ILinkedButtonEvents_DoubleClickAfterEventHandler(object FormUID, SBOItemEventArg pVal);
+    public delegate void _ILinkedButtonEvents_PressedBeforeEventHandler(object FormUID, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _ILinkedButtonEvents_PressedAfterEventHandler(object FormUID, SBOItemEventArg pVal);
 }

@@ -39,45 +39,45 @@ namespace SAPbouiCOM
 		/// parameter is bound straight to it, so whatever the handler assigns is what the client
 		/// gets back, and false vetoes the action.
 		/// </summary>
-		public void ClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		public void ClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
 		{
 			// With no handler, BubbleEvent keeps the value the caller passed in and the event is
 			// not vetoed here.
 			if (m_ClickBeforeDelegate != null)
-				m_ClickBeforeDelegate(pVal, eventArg,out BubbleEvent);
+				m_ClickBeforeDelegate(FormUID, pVal,out BubbleEvent);
 		}
 
 		/// <summary>
 		/// After-events have no BubbleEvent, so a handler cannot cancel anything from here.
 		/// </summary>
-		public void ClickAfter(object pVal, SBOItemEventArg eventArg)
+		public void ClickAfter(object FormUID, SBOItemEventArg pVal)
 		{
 			if (m_ClickAfterDelegate != null)
-				m_ClickAfterDelegate(pVal, eventArg);
+				m_ClickAfterDelegate(FormUID, pVal);
 		}
 
-		public void DoubleClickBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		public void DoubleClickBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
 		{
 			if (m_DoubleClickBeforeDelegate != null)
-				m_DoubleClickBeforeDelegate(pVal, eventArg,out BubbleEvent);
+				m_DoubleClickBeforeDelegate(FormUID, pVal,out BubbleEvent);
 		}
 
-		public void DoubleClickAfter(object pVal, SBOItemEventArg eventArg)
+		public void DoubleClickAfter(object FormUID, SBOItemEventArg pVal)
 		{
 			if (m_DoubleClickAfterDelegate != null)
-				m_DoubleClickAfterDelegate(pVal, eventArg);
+				m_DoubleClickAfterDelegate(FormUID, pVal);
 		}
 
-		public void PressedBefore(object pVal, SBOItemEventArg eventArg, ref bool BubbleEvent)
+		public void PressedBefore(object FormUID, SBOItemEventArg pVal, ref bool BubbleEvent)
 		{
 			if (m_PressedBeforeDelegate != null)
-				m_PressedBeforeDelegate(pVal, eventArg,out BubbleEvent);
+				m_PressedBeforeDelegate(FormUID, pVal,out BubbleEvent);
 		}
 
-		public void PressedAfter(object pVal, SBOItemEventArg eventArg)
+		public void PressedAfter(object FormUID, SBOItemEventArg pVal)
 		{
 			if (m_PressedAfterDelegate != null)
-				m_PressedAfterDelegate(pVal, eventArg);
+				m_PressedAfterDelegate(FormUID, pVal);
 		}
 
 	

@@ -12,40 +12,40 @@ namespace SAPbouiCOM
     public interface _IPaneComboBoxEvents
     {
         [DispId(1)]
-        void ClickBefore(object sender, SBOItemEventArg a_eventpArgs, ref bool BubbleEvent);
+        void ClickBefore(object sender, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(2)]
-        void ClickAfter(object sender, SBOItemEventArg a_eventpArgs);
+        void ClickAfter(object sender, SBOItemEventArg pVal);
 
         [DispId(3)]
-        void DoubleClickBefore(object sender, SBOItemEventArg a_eventpArgs, ref bool BubbleEvent);
+        void DoubleClickBefore(object sender, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(4)]
-        void DoubleClickAfter(object sender, SBOItemEventArg a_eventpArgs);
+        void DoubleClickAfter(object sender, SBOItemEventArg pVal);
 
         [DispId(5)]
-        void PressedBefore(object sender, SBOItemEventArg a_eventpArgs, ref bool BubbleEvent);
+        void PressedBefore(object sender, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(6)]
-        void PressedAfter(object sender, SBOItemEventArg a_eventpArgs);
+        void PressedAfter(object sender, SBOItemEventArg pVal);
 
         [DispId(7)]
-        void KeyDownBefore(object sender, SBOItemEventArg a_eventpArgs, ref bool BubbleEvent);
+        void KeyDownBefore(object sender, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(8)]
-        void KeyDownAfter(object sender, SBOItemEventArg a_eventpArgs);
+        void KeyDownAfter(object sender, SBOItemEventArg pVal);
 
         [DispId(9)]
-        void GotFocusAfter(object sender, SBOItemEventArg a_eventpArgs);
+        void GotFocusAfter(object sender, SBOItemEventArg pVal);
 
         [DispId(10)]
-        void LostFocusAfter(object sender, SBOItemEventArg a_eventpArgs);
+        void LostFocusAfter(object sender, SBOItemEventArg pVal);
 
         [DispId(11)]
-        void ComboSelectBefore(object sender, SBOItemEventArg a_eventpArgs, ref bool BubbleEvent);
+        void ComboSelectBefore(object sender, SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [DispId(12)]
-        void ComboSelectAfter(object sender, SBOItemEventArg a_eventpArgs);
+        void ComboSelectAfter(object sender, SBOItemEventArg pVal);
     }
 
     /// <summary>
@@ -70,16 +70,16 @@ namespace SAPbouiCOM
     }
 
     // One delegate per event, with the signature its sink calls it with.
-    public delegate void _IPaneComboBoxEvents_ClickBeforeEventHandler(object sender, SBOItemEventArg a_eventpArgs, out bool BubbleEvent);
-    public delegate void _IPaneComboBoxEvents_ClickAfterEventHandler(object sender, SBOItemEventArg a_eventpArgs);
-    public delegate void _IPaneComboBoxEvents_DoubleClickBeforeEventHandler(object sender, SBOItemEventArg a_eventpArgs, out bool BubbleEvent);
-    public delegate void _IPaneComboBoxEvents_DoubleClickAfterEventHandler(object sender, SBOItemEventArg a_eventpArgs);
-    public delegate void _IPaneComboBoxEvents_PressedBeforeEventHandler(object sender, SBOItemEventArg a_eventpArgs, out bool BubbleEvent);
-    public delegate void _IPaneComboBoxEvents_PressedAfterEventHandler(object sender, SBOItemEventArg a_eventpArgs);
-    public delegate void _IPaneComboBoxEvents_KeyDownBeforeEventHandler(object sender, SBOItemEventArg a_eventpArgs, out bool BubbleEvent);
-    public delegate void _IPaneComboBoxEvents_KeyDownAfterEventHandler(object sender, SBOItemEventArg a_eventpArgs);
-    public delegate void _IPaneComboBoxEvents_GotFocusAfterEventHandler(object sender, SBOItemEventArg a_eventpArgs);
-    public delegate void _IPaneComboBoxEvents_LostFocusAfterEventHandler(object sender, SBOItemEventArg a_eventpArgs);
-    public delegate void _IPaneComboBoxEvents_ComboSelectBeforeEventHandler(object sender, SBOItemEventArg a_eventpArgs, out bool BubbleEvent);
-    public delegate void _IPaneComboBoxEvents_ComboSelectAfterEventHandler(object sender, SBOItemEventArg a_eventpArgs);
+    public delegate void _IPaneComboBoxEvents_ClickBeforeEventHandler(object sender, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _IPaneComboBoxEvents_ClickAfterEventHandler(object sender, SBOItemEventArg pVal);
+    public delegate void _IPaneComboBoxEvents_DoubleClickBeforeEventHandler(object sender, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _IPaneComboBoxEvents_DoubleClickAfterEventHandler(object sender, SBOItemEventArg pVal);
+    public delegate void _IPaneComboBoxEvents_PressedBeforeEventHandler(object sender, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _IPaneComboBoxEvents_PressedAfterEventHandler(object sender, SBOItemEventArg pVal);
+    public delegate void _IPaneComboBoxEvents_KeyDownBeforeEventHandler(object sender, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _IPaneComboBoxEvents_KeyDownAfterEventHandler(object sender, SBOItemEventArg pVal);
+    public delegate void _IPaneComboBoxEvents_GotFocusAfterEventHandler(object sender, SBOItemEventArg pVal);
+    public delegate void _IPaneComboBoxEvents_LostFocusAfterEventHandler(object sender, SBOItemEventArg pVal);
+    public delegate void _IPaneComboBoxEvents_ComboSelectBeforeEventHandler(object sender, SBOItemEventArg pVal, out bool BubbleEvent);
+    public delegate void _IPaneComboBoxEvents_ComboSelectAfterEventHandler(object sender, SBOItemEventArg pVal);
 }

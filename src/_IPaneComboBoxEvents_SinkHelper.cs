@@ -39,11 +39,11 @@ namespace SAPbouiCOM
         /// default processing. The handler takes it as out, so it must assign a value. When no
         /// handler is attached, the caller's value is left as it is.
         /// </summary>
-        public void ClickBefore(object sender, SBOItemEventArg a_eventpArgs, ref bool BubbleEvent)
+        public void ClickBefore(object sender, SBOItemEventArg pVal, ref bool BubbleEvent)
         {
             if (this.m_ClickBeforeDelegate != null)
             {
-                this.m_ClickBeforeDelegate(sender, a_eventpArgs, out BubbleEvent);
+                this.m_ClickBeforeDelegate(sender, pVal, out BubbleEvent);
             }
         }
 
@@ -51,11 +51,11 @@ namespace SAPbouiCOM
         /// "After" callbacks have no BubbleEvent because the action has already happened. A missing
         /// handler makes the call do nothing.
         /// </summary>
-        public void ClickAfter(object sender, SBOItemEventArg a_eventpArgs)
+        public void ClickAfter(object sender, SBOItemEventArg pVal)
         {
             if (this.m_ClickAfterDelegate != null)
             {
-                this.m_ClickAfterDelegate(sender, a_eventpArgs);
+                this.m_ClickAfterDelegate(sender, pVal);
             }
         }
 
@@ -63,19 +63,19 @@ namespace SAPbouiCOM
         /// Same before/after contract as ClickBefore. The out parameter overwrites BubbleEvent only
         /// when a handler is set.
         /// </summary>
-        public void DoubleClickBefore(object sender, SBOItemEventArg a_eventpArgs, ref bool BubbleEvent)
+        public void DoubleClickBefore(object sender, SBOItemEventArg pVal, ref bool BubbleEvent)
         {
             if (this.m_DoubleClickBeforeDelegate != null)
             {
-                this.m_DoubleClickBeforeDelegate(sender, a_eventpArgs, out BubbleEvent);
+                this.m_DoubleClickBeforeDelegate(sender, pVal, out BubbleEvent);
             }
         }
 
-        public void DoubleClickAfter(object sender, SBOItemEventArg a_eventpArgs)
+        public void DoubleClickAfter(object sender, SBOItemEventArg pVal)
         {
             if (this.m_DoubleClickAfterDelegate != null)
             {
-                this.m_DoubleClickAfterDelegate(sender, a_eventpArgs);
+                this.m_DoubleClickAfterDelegate(sender, pVal);
             }
         }
 
@@ -83,19 +83,19 @@ namespace SAPbouiCOM
         /// Same as the other Before callbacks: BubbleEvent is passed through as out, and it is
         /// replaced only when a delegate is set.
         /// </summary>
-        public void PressedBefore(object sender, SBOItemEventArg a_eventpArgs, ref bool BubbleEvent)
+        public void PressedBefore(object sender, SBOItemEventArg pVal, ref bool BubbleEvent)
         {
             if (this.m_PressedBeforeDelegate != null)
             {
-                this.m_PressedBeforeDelegate(sender, a_eventpArgs, out BubbleEvent);
+                this.m_PressedBeforeDelegate(sender, pVal, out BubbleEvent);
             }
         }
 
-        public void PressedAfter(object sender, SBOItemEventArg a_eventpArgs)
+        public void PressedAfter(object sender, SBOItemEventArg pVal)
         {
             if (this.m_PressedAfterDelegate != null)
             {
-                this.m_PressedAfterDelegate(sender, a_eventpArgs);
+                this.m_PressedAfterDelegate(sender, pVal);
             }
         }
 
@@ -103,38 +103,38 @@ namespace SAPbouiCOM
         /// A key handler can set BubbleEvent to keep the key from reaching the client's default
         /// handling. Without a handler, the incoming value stays as it was.
         /// </summary>
-        public void KeyDownBefore(object sender, SBOItemEventArg a_eventpArgs, ref bool BubbleEvent)
+        public void KeyDownBefore(object sender, SBOItemEventArg pVal, ref bool BubbleEvent)
         {
             if (this.m_KeyDownBeforeDelegate != null)
             {
-                this.m_KeyDownBeforeDelegate(sender, a_eventpArgs, out BubbleEvent);
+                this.m_KeyDownBeforeDelegate(sender, pVal, out BubbleEvent);
             }
         }
 
-        public void KeyDownAfter(object sender, SBOItemEventArg a_eventpArgs)
+        public void KeyDownAfter(object sender, SBOItemEventArg pVal)
         {
             if (this.m_KeyDownAfterDelegate != null)
             {
-                this.m_KeyDownAfterDelegate(sender, a_eventpArgs);
+                this.m_KeyDownAfterDelegate(sender, pVal);
             }
         }
 
         /// <summary>
         /// Focus events exist only in After form, so a handler cannot veto them.
         /// </summary>
-        public void GotFocusAfter(object sender, SBOItemEventArg a_eventpArgs)
+        public void GotFocusAfter(object sender, SBOItemEventArg pVal)
         {
             if (this.m_GotFocusAfterDelegate != null)
             {
-                this.m_GotFocusAfterDelegate(sender, a_eventpArgs);
+                this.m_GotFocusAfterDelegate(sender, pVal);
             }
         }
 
-        public void LostFocusAfter(object sender, SBOItemEventArg a_eventpArgs)
+        public void LostFocusAfter(object sender, SBOItemEventArg pVal)
         {
             if (this.m_LostFocusAfterDelegate != null)
             {
-                this.m_LostFocusAfterDelegate(sender, a_eventpArgs);
+                this.m_LostFocusAfterDelegate(sender, pVal);
             }
         }
 
@@ -142,19 +142,19 @@ namespace SAPbouiCOM
         /// A handler can veto the selection by setting BubbleEvent. ComboSelectAfter follows only
         /// when the selection goes ahead.
         /// </summary>
-        public void ComboSelectBefore(object sender, SBOItemEventArg a_eventpArgs, ref bool BubbleEvent)
+        public void ComboSelectBefore(object sender, SBOItemEventArg pVal, ref bool BubbleEvent)
         {
             if (this.m_ComboSelectBeforeDelegate != null)
             {
-                this.m_ComboSelectBeforeDelegate(sender, a_eventpArgs, out BubbleEvent);
+                this.m_ComboSelectBeforeDelegate(sender, pVal, out BubbleEvent);
             }
         }
 
-        public void ComboSelectAfter(object sender, SBOItemEventArg a_eventpArgs)
+        public void ComboSelectAfter(object sender, SBOItemEventArg pVal)
         {
             if (this.m_ComboSelectAfterDelegate != null)
             {
-                this.m_ComboSelectAfterDelegate(sender, a_eventpArgs);
+                this.m_ComboSelectAfterDelegate(sender, pVal);
             }
         }
 
