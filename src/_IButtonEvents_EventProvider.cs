@@ -18,12 +18,12 @@ namespace SAPbouiCOM
   /// </summary>
   void Init()
   {
-   System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
+   System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
    // IID of the button event interface; the container hands back the connection point that raises
    // these events.
-   Guid tmpIID = new Guid("1ECDA830-FF1D-46D3-9C48-1754B24DC4FD");
-   m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-   m_ConnectionPoint = tmpConnectionPoint;
+   Guid riid = new Guid("1ECDA830-FF1D-46D3-9C48-1754B24DC4FD");
+   m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+   m_ConnectionPoint = connectionPoint;
    // Fresh list on every Init, because the last removal sets it to null.
    m_aEventSinkHelpers = new ArrayList();
   }
@@ -40,14 +40,14 @@ namespace SAPbouiCOM
      if (null == m_ConnectionPoint) Init();
      // Each handler gets its own helper and its own Advise. The host therefore calls every helper
      // for every event, and each helper forwards only the one delegate set on it.
-     _IButtonEvents_SinkHelper tmpSinkHelper = new _IButtonEvents_SinkHelper();
+     _IButtonEvents_SinkHelper sinkHelper = new _IButtonEvents_SinkHelper();
      int cookie = 0;
-     m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
+     m_ConnectionPoint.Advise(sinkHelper, out cookie);
      // The cookie is the only key Unadvise accepts, so it is kept with the helper that remove will
      // find.
-     tmpSinkHelper.m_dwCookie = cookie;
-     tmpSinkHelper.m_ClickBeforeDelegate = value;
-     m_aEventSinkHelpers.Add(tmpSinkHelper);
+     sinkHelper.m_dwCookie = cookie;
+     sinkHelper.m_ClickBeforeDelegate = value;
+     m_aEventSinkHelpers.Add(sinkHelper);
     }
    }
    remove
@@ -60,15 +60,15 @@ namespace SAPbouiCOM
      int cnt = m_aEventSinkHelpers.Count; 
      for (int index = 0; index < cnt; index++)
      {
-      _IButtonEvents_SinkHelper tmpSinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
+      _IButtonEvents_SinkHelper sinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
       // Delegate Equals matches on target and method, so a new delegate built from the same method
       // also matches. Only the first match is removed: a handler added twice needs two removals.
-      if ((null != tmpSinkHelper.m_ClickBeforeDelegate) && (tmpSinkHelper.m_ClickBeforeDelegate.Equals(value)))
+      if ((null != sinkHelper.m_ClickBeforeDelegate) && (sinkHelper.m_ClickBeforeDelegate.Equals(value)))
       {
        // The helper leaves the list before Unadvise. The connection point is still held, because
        // it is released only after this call.
        m_aEventSinkHelpers.RemoveAt(index);
-       m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+       m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
        // cnt is the count before RemoveAt, so 1 means the list is now empty. The connection point
        // is then released and both fields go back to null, so the next add runs Init again on the
@@ -99,12 +99,12 @@ namespace SAPbouiCOM
     lock (this)
     {
      if (null == m_ConnectionPoint) Init();
-     _IButtonEvents_SinkHelper tmpSinkHelper = new _IButtonEvents_SinkHelper();
+     _IButtonEvents_SinkHelper sinkHelper = new _IButtonEvents_SinkHelper();
      int cookie = 0;
-     m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-     tmpSinkHelper.m_dwCookie = cookie;
-     tmpSinkHelper.m_ClickAfterDelegate = value;
-     m_aEventSinkHelpers.Add(tmpSinkHelper);
+     m_ConnectionPoint.Advise(sinkHelper, out cookie);
+     sinkHelper.m_dwCookie = cookie;
+     sinkHelper.m_ClickAfterDelegate = value;
+     m_aEventSinkHelpers.Add(sinkHelper);
     }
    }
    remove
@@ -115,11 +115,11 @@ namespace SAPbouiCOM
      int cnt = m_aEventSinkHelpers.Count; 
      for (int index = 0; index < cnt; index++)
      {
-      _IButtonEvents_SinkHelper tmpSinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
-      if ((null != tmpSinkHelper.m_ClickAfterDelegate) && (tmpSinkHelper.m_ClickAfterDelegate.Equals(value)))
+      _IButtonEvents_SinkHelper sinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
+      if ((null != sinkHelper.m_ClickAfterDelegate) && (sinkHelper.m_ClickAfterDelegate.Equals(value)))
       {
        m_aEventSinkHelpers.RemoveAt(index);
-       m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+       m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
        if (cnt == 1)
        {
@@ -142,12 +142,12 @@ namespace SAPbouiCOM
     lock (this)
     {
      if (null == m_ConnectionPoint) Init();
-     _IButtonEvents_SinkHelper tmpSinkHelper = new _IButtonEvents_SinkHelper();
+     _IButtonEvents_SinkHelper sinkHelper = new _IButtonEvents_SinkHelper();
      int cookie = 0;
-     m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-     tmpSinkHelper.m_dwCookie = cookie;
-     tmpSinkHelper.m_DoubleClickBeforeDelegate = value;
-     m_aEventSinkHelpers.Add(tmpSinkHelper);
+     m_ConnectionPoint.Advise(sinkHelper, out cookie);
+     sinkHelper.m_dwCookie = cookie;
+     sinkHelper.m_DoubleClickBeforeDelegate = value;
+     m_aEventSinkHelpers.Add(sinkHelper);
     }
    }
    remove
@@ -158,11 +158,11 @@ namespace SAPbouiCOM
      int cnt = m_aEventSinkHelpers.Count; 
      for (int index = 0; index < cnt; index++)
      {
-      _IButtonEvents_SinkHelper tmpSinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
-      if ((null != tmpSinkHelper.m_DoubleClickBeforeDelegate) && (tmpSinkHelper.m_DoubleClickBeforeDelegate.Equals(value)))
+      _IButtonEvents_SinkHelper sinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
+      if ((null != sinkHelper.m_DoubleClickBeforeDelegate) && (sinkHelper.m_DoubleClickBeforeDelegate.Equals(value)))
       {
        m_aEventSinkHelpers.RemoveAt(index);
-       m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+       m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
        if (cnt == 1)
        {
@@ -185,12 +185,12 @@ namespace SAPbouiCOM
     lock (this)
     {
      if (null == m_ConnectionPoint) Init();
-     _IButtonEvents_SinkHelper tmpSinkHelper = new _IButtonEvents_SinkHelper();
+     _IButtonEvents_SinkHelper sinkHelper = new _IButtonEvents_SinkHelper();
      int cookie = 0;
-     m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-     tmpSinkHelper.m_dwCookie = cookie;
-     tmpSinkHelper.m_DoubleClickAfterDelegate = value;
-     m_aEventSinkHelpers.Add(tmpSinkHelper);
+     m_ConnectionPoint.Advise(sinkHelper, out cookie);
+     sinkHelper.m_dwCookie = cookie;
+     sinkHelper.m_DoubleClickAfterDelegate = value;
+     m_aEventSinkHelpers.Add(sinkHelper);
     }
    }
    remove
@@ -201,11 +201,11 @@ namespace SAPbouiCOM
      int cnt = m_aEventSinkHelpers.Count; 
      for (int index = 0; index < cnt; index++)
      {
-      _IButtonEvents_SinkHelper tmpSinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
-      if ((null != tmpSinkHelper.m_DoubleClickAfterDelegate) && (tmpSinkHelper.m_DoubleClickAfterDelegate.Equals(value)))
+      _IButtonEvents_SinkHelper sinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
+      if ((null != sinkHelper.m_DoubleClickAfterDelegate) && (sinkHelper.m_DoubleClickAfterDelegate.Equals(value)))
       {
        m_aEventSinkHelpers.RemoveAt(index);
-       m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+       m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
        if (cnt == 1)
        {
@@ -228,12 +228,12 @@ namespace SAPbouiCOM
     lock (this)
     {
      if (null == m_ConnectionPoint) Init();
-     _IButtonEvents_SinkHelper tmpSinkHelper = new _IButtonEvents_SinkHelper();
+     _IButtonEvents_SinkHelper sinkHelper = new _IButtonEvents_SinkHelper();
      int cookie = 0;
-     m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-     tmpSinkHelper.m_dwCookie = cookie;
-     tmpSinkHelper.m_PressedBeforeDelegate = value;
-     m_aEventSinkHelpers.Add(tmpSinkHelper);
+     m_ConnectionPoint.Advise(sinkHelper, out cookie);
+     sinkHelper.m_dwCookie = cookie;
+     sinkHelper.m_PressedBeforeDelegate = value;
+     m_aEventSinkHelpers.Add(sinkHelper);
     }
    }
    remove
@@ -244,11 +244,11 @@ namespace SAPbouiCOM
      int cnt = m_aEventSinkHelpers.Count; 
      for (int index = 0; index < cnt; index++)
      {
-      _IButtonEvents_SinkHelper tmpSinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
-      if ((null != tmpSinkHelper.m_PressedBeforeDelegate) && (tmpSinkHelper.m_PressedBeforeDelegate.Equals(value)))
+      _IButtonEvents_SinkHelper sinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
+      if ((null != sinkHelper.m_PressedBeforeDelegate) && (sinkHelper.m_PressedBeforeDelegate.Equals(value)))
       {
        m_aEventSinkHelpers.RemoveAt(index);
-       m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+       m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
        if (cnt == 1)
        {
@@ -271,12 +271,12 @@ namespace SAPbouiCOM
     lock (this)
     {
      if (null == m_ConnectionPoint) Init();
-     _IButtonEvents_SinkHelper tmpSinkHelper = new _IButtonEvents_SinkHelper();
+     _IButtonEvents_SinkHelper sinkHelper = new _IButtonEvents_SinkHelper();
      int cookie = 0;
-     m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-     tmpSinkHelper.m_dwCookie = cookie;
-     tmpSinkHelper.m_PressedAfterDelegate = value;
-     m_aEventSinkHelpers.Add(tmpSinkHelper);
+     m_ConnectionPoint.Advise(sinkHelper, out cookie);
+     sinkHelper.m_dwCookie = cookie;
+     sinkHelper.m_PressedAfterDelegate = value;
+     m_aEventSinkHelpers.Add(sinkHelper);
     }
    }
    remove
@@ -287,11 +287,11 @@ namespace SAPbouiCOM
      int cnt = m_aEventSinkHelpers.Count; 
      for (int index = 0; index < cnt; index++)
      {
-      _IButtonEvents_SinkHelper tmpSinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
-      if ((null != tmpSinkHelper.m_PressedAfterDelegate) && (tmpSinkHelper.m_PressedAfterDelegate.Equals(value)))
+      _IButtonEvents_SinkHelper sinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
+      if ((null != sinkHelper.m_PressedAfterDelegate) && (sinkHelper.m_PressedAfterDelegate.Equals(value)))
       {
        m_aEventSinkHelpers.RemoveAt(index);
-       m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+       m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
        if (cnt == 1)
        {
@@ -314,12 +314,12 @@ namespace SAPbouiCOM
     lock (this)
     {
      if (null == m_ConnectionPoint) Init();
-     _IButtonEvents_SinkHelper tmpSinkHelper = new _IButtonEvents_SinkHelper();
+     _IButtonEvents_SinkHelper sinkHelper = new _IButtonEvents_SinkHelper();
      int cookie = 0;
-     m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-     tmpSinkHelper.m_dwCookie = cookie;
-     tmpSinkHelper.m_KeyDownBeforeDelegate = value;
-     m_aEventSinkHelpers.Add(tmpSinkHelper);
+     m_ConnectionPoint.Advise(sinkHelper, out cookie);
+     sinkHelper.m_dwCookie = cookie;
+     sinkHelper.m_KeyDownBeforeDelegate = value;
+     m_aEventSinkHelpers.Add(sinkHelper);
     }
    }
    remove
@@ -330,11 +330,11 @@ namespace SAPbouiCOM
      int cnt = m_aEventSinkHelpers.Count; 
      for (int index = 0; index < cnt; index++)
      {
-      _IButtonEvents_SinkHelper tmpSinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
-      if ((null != tmpSinkHelper.m_KeyDownBeforeDelegate) && (tmpSinkHelper.m_KeyDownBeforeDelegate.Equals(value)))
+      _IButtonEvents_SinkHelper sinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
+      if ((null != sinkHelper.m_KeyDownBeforeDelegate) && (sinkHelper.m_KeyDownBeforeDelegate.Equals(value)))
       {
        m_aEventSinkHelpers.RemoveAt(index);
-       m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+       m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
        if (cnt == 1)
        {
@@ -357,12 +357,12 @@ namespace SAPbouiCOM
     lock (this)
     {
      if (null == m_ConnectionPoint) Init();
-     _IButtonEvents_SinkHelper tmpSinkHelper = new _IButtonEvents_SinkHelper();
+     _IButtonEvents_SinkHelper sinkHelper = new _IButtonEvents_SinkHelper();
      int cookie = 0;
-     m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-     tmpSinkHelper.m_dwCookie = cookie;
-     tmpSinkHelper.m_KeyDownAfterDelegate = value;
-     m_aEventSinkHelpers.Add(tmpSinkHelper);
+     m_ConnectionPoint.Advise(sinkHelper, out cookie);
+     sinkHelper.m_dwCookie = cookie;
+     sinkHelper.m_KeyDownAfterDelegate = value;
+     m_aEventSinkHelpers.Add(sinkHelper);
     }
    }
    remove
@@ -373,11 +373,11 @@ namespace SAPbouiCOM
      int cnt = m_aEventSinkHelpers.Count; 
      for (int index = 0; index < cnt; index++)
      {
-      _IButtonEvents_SinkHelper tmpSinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
-      if ((null != tmpSinkHelper.m_KeyDownAfterDelegate) && (tmpSinkHelper.m_KeyDownAfterDelegate.Equals(value)))
+      _IButtonEvents_SinkHelper sinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
+      if ((null != sinkHelper.m_KeyDownAfterDelegate) && (sinkHelper.m_KeyDownAfterDelegate.Equals(value)))
       {
        m_aEventSinkHelpers.RemoveAt(index);
-       m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+       m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
        if (cnt == 1)
        {
@@ -403,12 +403,12 @@ namespace SAPbouiCOM
     lock (this)
     {
      if (null == m_ConnectionPoint) Init();
-     _IButtonEvents_SinkHelper tmpSinkHelper = new _IButtonEvents_SinkHelper();
+     _IButtonEvents_SinkHelper sinkHelper = new _IButtonEvents_SinkHelper();
      int cookie = 0;
-     m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-     tmpSinkHelper.m_dwCookie = cookie;
-     tmpSinkHelper.m_ChooseFromListBeforeDelegate = value;
-     m_aEventSinkHelpers.Add(tmpSinkHelper);
+     m_ConnectionPoint.Advise(sinkHelper, out cookie);
+     sinkHelper.m_dwCookie = cookie;
+     sinkHelper.m_ChooseFromListBeforeDelegate = value;
+     m_aEventSinkHelpers.Add(sinkHelper);
     }
    }
    remove
@@ -419,11 +419,11 @@ namespace SAPbouiCOM
      int cnt = m_aEventSinkHelpers.Count; 
      for (int index = 0; index < cnt; index++)
      {
-      _IButtonEvents_SinkHelper tmpSinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
-      if ((null != tmpSinkHelper.m_ChooseFromListBeforeDelegate) && (tmpSinkHelper.m_ChooseFromListBeforeDelegate.Equals(value)))
+      _IButtonEvents_SinkHelper sinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
+      if ((null != sinkHelper.m_ChooseFromListBeforeDelegate) && (sinkHelper.m_ChooseFromListBeforeDelegate.Equals(value)))
       {
        m_aEventSinkHelpers.RemoveAt(index);
-       m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+       m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
        if (cnt == 1)
        {
@@ -446,12 +446,12 @@ namespace SAPbouiCOM
     lock (this)
     {
      if (null == m_ConnectionPoint) Init();
-     _IButtonEvents_SinkHelper tmpSinkHelper = new _IButtonEvents_SinkHelper();
+     _IButtonEvents_SinkHelper sinkHelper = new _IButtonEvents_SinkHelper();
      int cookie = 0;
-     m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-     tmpSinkHelper.m_dwCookie = cookie;
-     tmpSinkHelper.m_ChooseFromListAfterDelegate = value;
-     m_aEventSinkHelpers.Add(tmpSinkHelper);
+     m_ConnectionPoint.Advise(sinkHelper, out cookie);
+     sinkHelper.m_dwCookie = cookie;
+     sinkHelper.m_ChooseFromListAfterDelegate = value;
+     m_aEventSinkHelpers.Add(sinkHelper);
     }
    }
    remove
@@ -462,11 +462,11 @@ namespace SAPbouiCOM
      int cnt = m_aEventSinkHelpers.Count; 
      for (int index = 0; index < cnt; index++)
      {
-      _IButtonEvents_SinkHelper tmpSinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
-      if ((null != tmpSinkHelper.m_ChooseFromListAfterDelegate) && (tmpSinkHelper.m_ChooseFromListAfterDelegate.Equals(value)))
+      _IButtonEvents_SinkHelper sinkHelper = (_IButtonEvents_SinkHelper)m_aEventSinkHelpers[index];
+      if ((null != sinkHelper.m_ChooseFromListAfterDelegate) && (sinkHelper.m_ChooseFromListAfterDelegate.Equals(value)))
       {
        m_aEventSinkHelpers.RemoveAt(index);
-       m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+       m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
        if (cnt == 1)
        {

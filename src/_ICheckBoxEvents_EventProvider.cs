@@ -32,13 +32,13 @@ namespace SAPbouiCOM {
         private void Init() {
             // Called only under the lock and with m_ConnectionPoint null. If FindConnectionPoint
             // fails, the exception leaves both fields null, so the next add_ call tries again.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // This is the IID of the outgoing interface whose connection point is requested. It
             // has to be the interface the sink helpers implement, because Advise offers them to
             // the container as sinks of that interface.
-            System.Guid tmpIID = new System.Guid(new byte[] { 93, 70, 79, 109, 108, 22, 7, 72, 165, 195, 117, 18, 40, 58, 238, 181 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = tmpConnectionPoint;
+            System.Guid riid = new System.Guid(new byte[] { 93, 70, 79, 109, 108, 22, 7, 72, 165, 195, 117, 18, 40, 58, 238, 181 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A fresh list is needed because the previous one was discarded when the last handler
             // was removed.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -48,8 +48,8 @@ namespace SAPbouiCOM {
         /// Adds a new EventHandler to the list in order to create the Event connection
         /// </summary>
         public void add_ClickBefore(_ICheckBoxEvents_ClickBeforeEventHandler handler) {
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
-            int tmpCookie;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
+            int cookie;
             // The lock covers Init, Advise and the list update together. Two threads can't both
             // run Init, and an add can't interleave with the removal that clears the list.
             lock (this) {
@@ -61,17 +61,17 @@ namespace SAPbouiCOM {
                 // Every call gets its own sink and its own connection, even for a handler that is
                 // already attached. Adding the same handler twice makes it run twice per event and
                 // needs two removes.
-                tmpSinkHelper = new _ICheckBoxEvents_SinkHelper();
-                tmpCookie = 0;
+                sinkHelper = new _ICheckBoxEvents_SinkHelper();
+                cookie = 0;
                 // Advise runs before the helper joins the list. If it throws, nothing is recorded,
                 // so the list never holds a helper without a live cookie.
-                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie is the only handle to this connection; remove_ passes it to Unadvise.
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                sinkHelper.m_dwCookie = cookie;
                 // Only this event's field is set on the helper. remove_ClickBefore later finds the
                 // helper by comparing this same field.
-                tmpSinkHelper.m_ClickBeforeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+                sinkHelper.m_ClickBeforeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -79,33 +79,33 @@ namespace SAPbouiCOM {
         /// Removes an EventHandler from the list and destroys the Event connection if needed
         /// </summary>
         public void remove_ClickBefore(_ICheckBoxEvents_ClickBeforeEventHandler handler) {
-            int tmpCount;
-            int tmpIndex;
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
+            int count;
+            int index;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
             lock (this) {
                 // Null means no handler is attached: either none was added or the last one was
                 // removed, and the call does nothing. A handler that isn't found is ignored the
                 // same way.
                 if ((this.m_aEventSinkHelpers != null)) {
-                    tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1)) {
-                        tmpSinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Delegate equality compares target and method. A newly created delegate
                         // for the same method on the same object therefore still matches. Only the
                         // first match, the earliest added, is removed.
-                        if (((tmpSinkHelper.m_ClickBeforeDelegate != null) 
-                                    && tmpSinkHelper.m_ClickBeforeDelegate.Equals(handler))) {
-                            // The break right after RemoveAt is required. tmpCount still holds the
+                        if (((sinkHelper.m_ClickBeforeDelegate != null) 
+                                    && sinkHelper.m_ClickBeforeDelegate.Equals(handler))) {
+                            // The break right after RemoveAt is required. count still holds the
                             // old count, so continuing the loop would index past the end of the
                             // shortened list.
-                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise ends only this helper's connection. The remaining helpers
                             // keep receiving events through their own cookies.
-                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                            // tmpCount is the count before the removal. A value above 1 means
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            // count was read before the removal. A value above 1 means
                             // other handlers still share the connection point, so it must stay
                             // open.
-                            if ((tmpCount > 1)) {
+                            if ((count > 1)) {
                                 break;
                             }
                             // This was the last handler. The connection point is released and both
@@ -125,18 +125,18 @@ namespace SAPbouiCOM {
         /// Adds a new EventHandler to the list in order to create the Event connection
         /// </summary>
         public void add_ClickAfter(_ICheckBoxEvents_ClickAfterEventHandler handler) {
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
-            int tmpCookie;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
+            int cookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                tmpSinkHelper = new _ICheckBoxEvents_SinkHelper();
-                tmpCookie = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_ClickAfterDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+                sinkHelper = new _ICheckBoxEvents_SinkHelper();
+                cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ClickAfterDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -144,22 +144,22 @@ namespace SAPbouiCOM {
         /// Removes an EventHandler from the list and destroys the Event connection if needed
         /// </summary>
         public void remove_ClickAfter(_ICheckBoxEvents_ClickAfterEventHandler handler) {
-            int tmpCount;
-            int tmpIndex;
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
+            int count;
+            int index;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1)) {
-                        tmpSinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Each remove_ method looks only at its own event's field. A helper added
                         // through another event's add_ method is never matched here, even for the
                         // same target method.
-                        if (((tmpSinkHelper.m_ClickAfterDelegate != null) 
-                                    && tmpSinkHelper.m_ClickAfterDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
-                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                            if ((tmpCount > 1)) {
+                        if (((sinkHelper.m_ClickAfterDelegate != null) 
+                                    && sinkHelper.m_ClickAfterDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -176,18 +176,18 @@ namespace SAPbouiCOM {
         /// Adds a new EventHandler to the list in order to create the Event connection
         /// </summary>
         public void add_DoubleClickBefore(_ICheckBoxEvents_DoubleClickBeforeEventHandler handler) {
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
-            int tmpCookie;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
+            int cookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                tmpSinkHelper = new _ICheckBoxEvents_SinkHelper();
-                tmpCookie = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_DoubleClickBeforeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+                sinkHelper = new _ICheckBoxEvents_SinkHelper();
+                cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DoubleClickBeforeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -195,19 +195,19 @@ namespace SAPbouiCOM {
         /// Removes an EventHandler from the list and destroys the Event connection if needed
         /// </summary>
         public void remove_DoubleClickBefore(_ICheckBoxEvents_DoubleClickBeforeEventHandler handler) {
-            int tmpCount;
-            int tmpIndex;
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
+            int count;
+            int index;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1)) {
-                        tmpSinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
-                        if (((tmpSinkHelper.m_DoubleClickBeforeDelegate != null) 
-                                    && tmpSinkHelper.m_DoubleClickBeforeDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
-                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                            if ((tmpCount > 1)) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sinkHelper.m_DoubleClickBeforeDelegate != null) 
+                                    && sinkHelper.m_DoubleClickBeforeDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -224,18 +224,18 @@ namespace SAPbouiCOM {
         /// Adds a new EventHandler to the list in order to create the Event connection
         /// </summary>
         public void add_DoubleClickAfter(_ICheckBoxEvents_DoubleClickAfterEventHandler handler) {
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
-            int tmpCookie;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
+            int cookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                tmpSinkHelper = new _ICheckBoxEvents_SinkHelper();
-                tmpCookie = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_DoubleClickAfterDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+                sinkHelper = new _ICheckBoxEvents_SinkHelper();
+                cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DoubleClickAfterDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -243,19 +243,19 @@ namespace SAPbouiCOM {
         /// Removes an EventHandler from the list and destroys the Event connection if needed
         /// </summary>
         public void remove_DoubleClickAfter(_ICheckBoxEvents_DoubleClickAfterEventHandler handler) {
-            int tmpCount;
-            int tmpIndex;
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
+            int count;
+            int index;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1)) {
-                        tmpSinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
-                        if (((tmpSinkHelper.m_DoubleClickAfterDelegate != null) 
-                                    && tmpSinkHelper.m_DoubleClickAfterDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
-                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                            if ((tmpCount > 1)) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sinkHelper.m_DoubleClickAfterDelegate != null) 
+                                    && sinkHelper.m_DoubleClickAfterDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -272,18 +272,18 @@ namespace SAPbouiCOM {
         /// Adds a new EventHandler to the list in order to create the Event connection
         /// </summary>
         public void add_PressedBefore(_ICheckBoxEvents_PressedBeforeEventHandler handler) {
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
-            int tmpCookie;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
+            int cookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                tmpSinkHelper = new _ICheckBoxEvents_SinkHelper();
-                tmpCookie = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_PressedBeforeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+                sinkHelper = new _ICheckBoxEvents_SinkHelper();
+                cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_PressedBeforeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -291,19 +291,19 @@ namespace SAPbouiCOM {
         /// Removes an EventHandler from the list and destroys the Event connection if needed
         /// </summary>
         public void remove_PressedBefore(_ICheckBoxEvents_PressedBeforeEventHandler handler) {
-            int tmpCount;
-            int tmpIndex;
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
+            int count;
+            int index;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1)) {
-                        tmpSinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
-                        if (((tmpSinkHelper.m_PressedBeforeDelegate != null) 
-                                    && tmpSinkHelper.m_PressedBeforeDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
-                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                            if ((tmpCount > 1)) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sinkHelper.m_PressedBeforeDelegate != null) 
+                                    && sinkHelper.m_PressedBeforeDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -320,18 +320,18 @@ namespace SAPbouiCOM {
         /// Adds a new EventHandler to the list in order to create the Event connection
         /// </summary>
         public void add_PressedAfter(_ICheckBoxEvents_PressedAfterEventHandler handler) {
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
-            int tmpCookie;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
+            int cookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                tmpSinkHelper = new _ICheckBoxEvents_SinkHelper();
-                tmpCookie = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_PressedAfterDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+                sinkHelper = new _ICheckBoxEvents_SinkHelper();
+                cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_PressedAfterDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -339,19 +339,19 @@ namespace SAPbouiCOM {
         /// Removes an EventHandler from the list and destroys the Event connection if needed
         /// </summary>
         public void remove_PressedAfter(_ICheckBoxEvents_PressedAfterEventHandler handler) {
-            int tmpCount;
-            int tmpIndex;
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
+            int count;
+            int index;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1)) {
-                        tmpSinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
-                        if (((tmpSinkHelper.m_PressedAfterDelegate != null) 
-                                    && tmpSinkHelper.m_PressedAfterDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
-                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                            if ((tmpCount > 1)) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sinkHelper.m_PressedAfterDelegate != null) 
+                                    && sinkHelper.m_PressedAfterDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -368,18 +368,18 @@ namespace SAPbouiCOM {
         /// Adds a new EventHandler to the list in order to create the Event connection
         /// </summary>
         public void add_KeyDownBefore(_ICheckBoxEvents_KeyDownBeforeEventHandler handler) {
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
-            int tmpCookie;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
+            int cookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                tmpSinkHelper = new _ICheckBoxEvents_SinkHelper();
-                tmpCookie = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_KeyDownBeforeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+                sinkHelper = new _ICheckBoxEvents_SinkHelper();
+                cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_KeyDownBeforeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -387,19 +387,19 @@ namespace SAPbouiCOM {
         /// Removes an EventHandler from the list and destroys the Event connection if needed
         /// </summary>
         public void remove_KeyDownBefore(_ICheckBoxEvents_KeyDownBeforeEventHandler handler) {
-            int tmpCount;
-            int tmpIndex;
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
+            int count;
+            int index;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1)) {
-                        tmpSinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
-                        if (((tmpSinkHelper.m_KeyDownBeforeDelegate != null) 
-                                    && tmpSinkHelper.m_KeyDownBeforeDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
-                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                            if ((tmpCount > 1)) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sinkHelper.m_KeyDownBeforeDelegate != null) 
+                                    && sinkHelper.m_KeyDownBeforeDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -416,18 +416,18 @@ namespace SAPbouiCOM {
         /// Adds a new EventHandler to the list in order to create the Event connection
         /// </summary>
         public void add_KeyDownAfter(_ICheckBoxEvents_KeyDownAfterEventHandler handler) {
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
-            int tmpCookie;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
+            int cookie;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                tmpSinkHelper = new _ICheckBoxEvents_SinkHelper();
-                tmpCookie = 0;
-                m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_KeyDownAfterDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+                sinkHelper = new _ICheckBoxEvents_SinkHelper();
+                cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_KeyDownAfterDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         
@@ -435,19 +435,19 @@ namespace SAPbouiCOM {
         /// Removes an EventHandler from the list and destroys the Event connection if needed
         /// </summary>
         public void remove_KeyDownAfter(_ICheckBoxEvents_KeyDownAfterEventHandler handler) {
-            int tmpCount;
-            int tmpIndex;
-            _ICheckBoxEvents_SinkHelper tmpSinkHelper;
+            int count;
+            int index;
+            _ICheckBoxEvents_SinkHelper sinkHelper;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    tmpCount = this.m_aEventSinkHelpers.Count;
-                    for (tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1)) {
-                        tmpSinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
-                        if (((tmpSinkHelper.m_KeyDownAfterDelegate != null) 
-                                    && tmpSinkHelper.m_KeyDownAfterDelegate.Equals(handler))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
-                            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                            if ((tmpCount > 1)) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        sinkHelper = ((_ICheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        if (((sinkHelper.m_KeyDownAfterDelegate != null) 
+                                    && sinkHelper.m_KeyDownAfterDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            if ((count > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);

@@ -58,7 +58,7 @@ namespace SAPbouiCOM
 		/// Takes the provider lock so Init, Advise and the list update are not interleaved with
 		/// another add or remove on the same provider.
 		/// </summary>
-		public void add_ClickBefore(_IOptionBtnEvents_ClickBeforeEventHandler EventSink)
+		public void add_ClickBefore(_IOptionBtnEvents_ClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -76,7 +76,7 @@ namespace SAPbouiCOM
 				sinkHelper.m_dwCookie = pdwCookie;
 				// The handler is assigned only after Advise, so a callback arriving in between
 				// finds a null delegate and is skipped by the sink's null check.
-				sinkHelper.m_ClickBeforeDelegate = EventSink;
+				sinkHelper.m_ClickBeforeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -89,11 +89,11 @@ namespace SAPbouiCOM
 		}
 
 		/// <summary>
-		/// Removes only the first sink whose ClickBefore delegate equals EventSink, so a handler
+		/// Removes only the first sink whose ClickBefore delegate equals handler, so a handler
 		/// added twice needs two removals. An unknown handler, or a call with nothing subscribed,
 		/// changes nothing.
 		/// </summary>
-		public void remove_ClickBefore(_IOptionBtnEvents_ClickBeforeEventHandler EventSink)
+		public void remove_ClickBefore(_IOptionBtnEvents_ClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -113,7 +113,7 @@ namespace SAPbouiCOM
 							// Delegate equality compares target and method, so a new delegate made
 							// from the same method and instance still matches. Sinks created by
 							// other add_ methods have this field null and are skipped.
-							if (sinkHelper.m_ClickBeforeDelegate != null && sinkHelper.m_ClickBeforeDelegate.Equals(EventSink))
+							if (sinkHelper.m_ClickBeforeDelegate != null && sinkHelper.m_ClickBeforeDelegate.Equals(handler))
 							{
 								// The sink leaves the list before Unadvise runs. If Unadvise
 								// throws, the sink is already no longer tracked, but the
@@ -152,7 +152,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as add_ClickBefore, storing the handler in the ClickAfter field.
 		/// </summary>
-		public void add_ClickAfter(_IOptionBtnEvents_ClickAfterEventHandler EventSink)
+		public void add_ClickAfter(_IOptionBtnEvents_ClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -166,7 +166,7 @@ namespace SAPbouiCOM
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
-				sinkHelper.m_ClickAfterDelegate = EventSink;
+				sinkHelper.m_ClickAfterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -182,7 +182,7 @@ namespace SAPbouiCOM
 		/// Matches only on the ClickAfter field, and releases the connection point when the removed
 		/// sink was the last one of any kind.
 		/// </summary>
-		public void remove_ClickAfter(_IOptionBtnEvents_ClickAfterEventHandler EventSink)
+		public void remove_ClickAfter(_IOptionBtnEvents_ClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -197,7 +197,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_ClickAfterDelegate != null && sinkHelper.m_ClickAfterDelegate.Equals(EventSink))
+							if (sinkHelper.m_ClickAfterDelegate != null && sinkHelper.m_ClickAfterDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -228,7 +228,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as add_ClickBefore for DoubleClickBefore.
 		/// </summary>
-		public void add_DoubleClickBefore(_IOptionBtnEvents_DoubleClickBeforeEventHandler EventSink)
+		public void add_DoubleClickBefore(_IOptionBtnEvents_DoubleClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -242,7 +242,7 @@ namespace SAPbouiCOM
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
-				sinkHelper.m_DoubleClickBeforeDelegate = EventSink;
+				sinkHelper.m_DoubleClickBeforeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -258,7 +258,7 @@ namespace SAPbouiCOM
 		/// Matches only on the DoubleClickBefore field. Removing the last remaining sink resets the
 		/// provider.
 		/// </summary>
-		public void remove_DoubleClickBefore(_IOptionBtnEvents_DoubleClickBeforeEventHandler EventSink)
+		public void remove_DoubleClickBefore(_IOptionBtnEvents_DoubleClickBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -273,7 +273,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoubleClickBeforeDelegate != null && sinkHelper.m_DoubleClickBeforeDelegate.Equals(EventSink))
+							if (sinkHelper.m_DoubleClickBeforeDelegate != null && sinkHelper.m_DoubleClickBeforeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -304,7 +304,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as add_ClickBefore for DoubleClickAfter.
 		/// </summary>
-		public void add_DoubleClickAfter(_IOptionBtnEvents_DoubleClickAfterEventHandler EventSink)
+		public void add_DoubleClickAfter(_IOptionBtnEvents_DoubleClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -318,7 +318,7 @@ namespace SAPbouiCOM
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
-				sinkHelper.m_DoubleClickAfterDelegate = EventSink;
+				sinkHelper.m_DoubleClickAfterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -334,7 +334,7 @@ namespace SAPbouiCOM
 		/// Matches only on the DoubleClickAfter field. Removing the last remaining sink resets the
 		/// provider.
 		/// </summary>
-		public void remove_DoubleClickAfter(_IOptionBtnEvents_DoubleClickAfterEventHandler EventSink)
+		public void remove_DoubleClickAfter(_IOptionBtnEvents_DoubleClickAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -349,7 +349,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoubleClickAfterDelegate != null && sinkHelper.m_DoubleClickAfterDelegate.Equals(EventSink))
+							if (sinkHelper.m_DoubleClickAfterDelegate != null && sinkHelper.m_DoubleClickAfterDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -380,7 +380,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as add_ClickBefore for PressedBefore.
 		/// </summary>
-		public void add_PressedBefore(_IOptionBtnEvents_PressedBeforeEventHandler EventSink)
+		public void add_PressedBefore(_IOptionBtnEvents_PressedBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -394,7 +394,7 @@ namespace SAPbouiCOM
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
-				sinkHelper.m_PressedBeforeDelegate = EventSink;
+				sinkHelper.m_PressedBeforeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -410,7 +410,7 @@ namespace SAPbouiCOM
 		/// Matches only on the PressedBefore field. Removing the last remaining sink resets the
 		/// provider.
 		/// </summary>
-		public void remove_PressedBefore(_IOptionBtnEvents_PressedBeforeEventHandler EventSink)
+		public void remove_PressedBefore(_IOptionBtnEvents_PressedBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -425,7 +425,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_PressedBeforeDelegate != null && sinkHelper.m_PressedBeforeDelegate.Equals(EventSink))
+							if (sinkHelper.m_PressedBeforeDelegate != null && sinkHelper.m_PressedBeforeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -456,7 +456,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as add_ClickBefore for PressedAfter.
 		/// </summary>
-		public void add_PressedAfter(_IOptionBtnEvents_PressedAfterEventHandler EventSink)
+		public void add_PressedAfter(_IOptionBtnEvents_PressedAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -470,7 +470,7 @@ namespace SAPbouiCOM
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
-				sinkHelper.m_PressedAfterDelegate = EventSink;
+				sinkHelper.m_PressedAfterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -486,7 +486,7 @@ namespace SAPbouiCOM
 		/// Matches only on the PressedAfter field. Removing the last remaining sink resets the
 		/// provider.
 		/// </summary>
-		public void remove_PressedAfter(_IOptionBtnEvents_PressedAfterEventHandler EventSink)
+		public void remove_PressedAfter(_IOptionBtnEvents_PressedAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -501,7 +501,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_PressedAfterDelegate != null && sinkHelper.m_PressedAfterDelegate.Equals(EventSink))
+							if (sinkHelper.m_PressedAfterDelegate != null && sinkHelper.m_PressedAfterDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -532,7 +532,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as add_ClickBefore for KeyDownBefore.
 		/// </summary>
-		public void add_KeyDownBefore(_IOptionBtnEvents_KeyDownBeforeEventHandler EventSink)
+		public void add_KeyDownBefore(_IOptionBtnEvents_KeyDownBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -546,7 +546,7 @@ namespace SAPbouiCOM
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
-				sinkHelper.m_KeyDownBeforeDelegate = EventSink;
+				sinkHelper.m_KeyDownBeforeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -562,7 +562,7 @@ namespace SAPbouiCOM
 		/// Matches only on the KeyDownBefore field. Removing the last remaining sink resets the
 		/// provider.
 		/// </summary>
-		public void remove_KeyDownBefore(_IOptionBtnEvents_KeyDownBeforeEventHandler EventSink)
+		public void remove_KeyDownBefore(_IOptionBtnEvents_KeyDownBeforeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -577,7 +577,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_KeyDownBeforeDelegate != null && sinkHelper.m_KeyDownBeforeDelegate.Equals(EventSink))
+							if (sinkHelper.m_KeyDownBeforeDelegate != null && sinkHelper.m_KeyDownBeforeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -608,7 +608,7 @@ namespace SAPbouiCOM
 		/// <summary>
 		/// Same pattern as add_ClickBefore for KeyDownAfter.
 		/// </summary>
-		public void add_KeyDownAfter(_IOptionBtnEvents_KeyDownAfterEventHandler EventSink)
+		public void add_KeyDownAfter(_IOptionBtnEvents_KeyDownAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -622,7 +622,7 @@ namespace SAPbouiCOM
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
-				sinkHelper.m_KeyDownAfterDelegate = EventSink;
+				sinkHelper.m_KeyDownAfterDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -638,7 +638,7 @@ namespace SAPbouiCOM
 		/// Matches only on the KeyDownAfter field. Removing the last remaining sink resets the
 		/// provider.
 		/// </summary>
-		public void remove_KeyDownAfter(_IOptionBtnEvents_KeyDownAfterEventHandler EventSink)
+		public void remove_KeyDownAfter(_IOptionBtnEvents_KeyDownAfterEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -653,7 +653,7 @@ namespace SAPbouiCOM
 						do
 						{
 							_IOptionBtnEvents_SinkHelper sinkHelper = (_IOptionBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if (sinkHelper.m_KeyDownAfterDelegate != null && sinkHelper.m_KeyDownAfterDelegate.Equals(EventSink))
+							if (sinkHelper.m_KeyDownAfterDelegate != null && sinkHelper.m_KeyDownAfterDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

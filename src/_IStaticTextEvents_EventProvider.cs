@@ -117,7 +117,7 @@ namespace SAPbouiCOM
 								// Each helper was advised with its own cookie, so this stops calls
 								// into this helper only and leaves other handlers connected.
 								m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-								// count holds the count taken before RemoveAt, so a
+								// count was taken before RemoveAt, so a
 								// value of 1 means the helper just removed was the last one. Only
 								// then is the connection point released and both fields set to
 								// null. The next add sees the null connection point and runs Init
